@@ -1,0 +1,171 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using Microsoft.WindowsCE.Forms;
+using LessonsControlWM6;
+
+
+namespace KnowWords
+{
+    static class Utils
+    {
+        #region * * * Свойства * * *
+        /// <summary>
+        /// Taken from the system once at startup; later changes go only through the setter.
+        /// </summary>
+        private static int _HeightMenu = SystemInformation.MenuHeight;
+        public static int HeightMenu
+        {
+            get { return _HeightMenu; }
+            set { _HeightMenu = value; }
+        }
+        #endregion
+
+        #region * * * Общие методы * * *
+        /// <summary>
+        /// Формирует словарь из таблицы
+        /// </summary>
+        internal static Dictionary<int, string> MakeList(DataTable Table, DataColumn Col_ID, DataColumn Col_Name)
+        {
+            Dictionary<int, string> mylist = new Dictionary<int, string>();
+            foreach (DataRow cur in Table.Rows)
+            {
+                // Duplicate ids throw ArgumentException, and a DBNull id or name throws
+                // InvalidCastException, so the table must have unique, non-null values.
+                mylist.Add((int)cur[Col_ID], (string)cur[Col_Name]);
+            }
+            return mylist;
+        }
+
+        /// <summary>
+        /// Создаем колонку
+        /// </summary>
+        public static DataGridTextBoxColumn GetDataGridTextBoxColumn(string MappingName, string HeaderText)
+        {
+            DataGridTextBoxColumn columns = new DataGridTextBoxColumn();
+            columns.MappingName = MappingName;
+            columns.HeaderText = HeaderText;
+
+            return columns;
+        }
+
+        /// <summary>
+        /// Заменяет в строке кавычки на двойные кавычки.
+        /// </summary>
+        public static string ReplaceDoubleQuotes(string expression)
+        {
+            // Doubles single quotes for SQL string literals, e.g. O'Neil becomes O''Neil; double
+            // quotes are left unchanged. A null argument throws.
+            return expression.Replace("'", "''");
+        } 
+
+
+        #endregion
+
+        #region * * * конвертация
+        /// <summary>
+        /// Ассоциоровать типы упражнений
+        /// </summary>
+        /// <param name="LessonsTypes_ID"></param>
+        /// <returns></returns>
+        internal static enmLessonsTypes AssociateLessonsFromDB(int LessonsTypes_ID)
+        {
+            // Database ids -1 and any unknown id both map to WordExperess, so reading never fails
+            // on an unexpected value.
+            switch (LessonsTypes_ID)
+            {
+                case -1:
+                    return enmLessonsTypes.WordExperess;
+                case 0:
+                    return enmLessonsTypes.Chooser;
+                case 1:
+                    return enmLessonsTypes.ShowWord;
+                case 2:
+                    return enmLessonsTypes.TextExpress;
+                default:
+                    return enmLessonsTypes.WordExperess;
+            }   
+        }
+
+        /// <summary>
+        /// Ассоциоровать типы упражнений
+        /// </summary>
+        /// <param name="LessonType"></param>
+        /// <returns></returns>
+        internal static int AssociateLessonsToDB(enmLessonsTypes LessonType)
+        {
+            // Not the exact inverse of AssociateLessonsFromDB: Chooser is written as -1 and
+            // ShowWord as 0, while reading turns 0 back into Chooser. WordExperess falls to the
+            // default of Chooser and is written as 0.
+            enmLessonsTypes res = enmLessonsTypes.Chooser;
+            switch (LessonType)
+            {
+                case enmLessonsTypes.Chooser:
+                    res = enmLessonsTypes.WordExperess;
+                    break;
+                case enmLessonsTypes.ShowWord:
+                    res = enmLessonsTypes.Chooser;
+                    break;
+                case enmLessonsTypes.TextExpress:
+                    res = enmLessonsTypes.TextExpress;
+                    break;                
+            }
+            return (int)res;
+        }
+
+        #endregion
+
+        #region | методы работы со строкой |
+        /// <summary>
+        /// Процедура последнего удаления разделителя
+        /// </summary>
+        public static string RemoveAllLastDelimiters(string Expression, string Delimiter)
+        {
+            // Trims every trailing character found in the delimiter string, in any order and any
+            // count, e.g. "a,;," with ",;" gives "a".
+            try { return Expression.TrimEnd(Delimiter.ToCharArray()); }
+            catch (Exception) { throw; }
+        }
+        
+        /// <summary>
+        /// Процедура последнего удаления разделителя
+        /// </summary>
+        public static string RemoveAllLastDelimiters(string Expression, char Delimiter)
+        {
+            try { return RemoveAllLastDelimiters(Expression, Delimiter.ToString()); }
+            catch (Exception) { throw; }
+        }
+
+        /// <summary>
+        /// Процедура последнего удаления разделителя
+        /// </summary>
+        public static string RemoveOneLastDelimiter(string Expression, string Delimiter)
+        {
+            try
+            {
+                int LengthExpression = Expression.Length;
+                int LengthDelimiter = Delimiter.ToString().Length;
+                // Removes at most one trailing copy of the delimiter, e.g. "a,," with "," gives
+                // "a,". An empty delimiter leaves the string unchanged.
+                if ((Expression.EndsWith(Delimiter)) && (LengthExpression >= LengthDelimiter))
+                {
+                    return Expression.Remove(LengthExpression - LengthDelimiter, LengthDelimiter);
+                }
+                else return Expression;
+            }
+            catch (Exception) { throw; }
+        }
+        /// <summary>
+        /// Процедура последнего удаления разделителя
+        /// </summary>
+        public static string RemoveOneLastDelimiter(string Expression, char Delimiter)
+        {
+            try { return RemoveOneLastDelimiter(Expression, Delimiter.ToString()); }
+            catch (Exception) { throw; }
+        }
+        #endregion
+
+
+    }
+}
