@@ -15,7 +15,7 @@ namespace KnowWords
         /// The connection string points at ApplicationDB.sdf beside the executable, and is built
         /// once when the class first loads.
         /// </summary>
-        static string _strAppDir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+        static string _strAppDir = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
         static string StrConnection = "Data Source =" + _strAppDir + "\\ApplicationDB.sdf;";
         /// <summary>
         /// A single shared connection serves every query, so all callers use the same connection.

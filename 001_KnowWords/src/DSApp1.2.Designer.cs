@@ -5,9 +5,6 @@ namespace KnowWords {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DSApp1")]
     public partial class DSApp1 : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.

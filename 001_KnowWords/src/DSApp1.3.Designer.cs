@@ -6,9 +6,6 @@ namespace KnowWords {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DSApp1")]
     public partial class DSApp1 : global::System.Data.DataSet {
         
         public delegate void tblGroupsRowChangeEventHandler(object sender, tblGroupsRowChangeEvent e);
@@ -38,7 +35,6 @@ namespace KnowWords {
         ///</summary>
         public partial class tblJoinWordsGroupsRow : global::System.Data.DataRow {
             
-            private tblJoinWordsGroupsDataTable tabletblJoinWordsGroups;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNameNull() {

@@ -257,7 +257,7 @@ namespace KnowWords
         }
 
         /// <summary>
-        /// Returns the number of rows updated, or 0 for a null answer, a Nothnig answer, or a
+        /// Returns the number of rows updated, or 0 for a null answer, an UnDefined answer, or a
         /// failure.
         /// </summary>
         public static int UpdateScore(UserAnswer UserAnswer)
@@ -272,7 +272,7 @@ namespace KnowWords
 
                 int WordID = (int)UserAnswer.WordID;
 
-                // Runs before the Nothnig check, so the previous last-studied flag is cleared even
+                // Runs before the UnDefined check, so the previous last-studied flag is cleared even
                 // when no score is saved.
                 ClearLastLernedWords();
 
@@ -283,7 +283,7 @@ namespace KnowWords
                 DSApp1.tblWordsRow wRow = tblWordsTA.GetDataByWord_ID(WordID)[0];
 
 
-                if (UserAnswer.CorrectAnswer == enmCorrectAnswer.Nothnig)
+                if (UserAnswer.CorrectAnswer == enmCorrectAnswer.UnDefined)
                 {
                     return 0;
                 }

@@ -293,7 +293,7 @@ namespace KnowWords
         /// <summary>
         /// Сообщение полностью стандартное
         /// </summary>
-        static public DialogResult MessageShow(string text, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton)
+        static public DialogResult MessageShow(string text, MessageBoxButtons buttons, MessageBoxIcon icon = MessageBoxIcon.None, MessageBoxDefaultButton defaultButton = MessageBoxDefaultButton.Button1)
         {
             return MessageBox.Show(text, _caption, buttons, icon, defaultButton);
         }

@@ -71,20 +71,20 @@ namespace KnowWords
         /// <returns></returns>
         internal static enmLessonsTypes AssociateLessonsFromDB(int LessonsTypes_ID)
         {
-            // Database ids -1 and any unknown id both map to WordExperess, so reading never fails
+            // Database ids -1 and any unknown id both map to lsnText, so reading never fails
             // on an unexpected value.
             switch (LessonsTypes_ID)
             {
                 case -1:
-                    return enmLessonsTypes.WordExperess;
+                    return enmLessonsTypes.lsnText;
                 case 0:
-                    return enmLessonsTypes.Chooser;
+                    return enmLessonsTypes.lsnCard;
                 case 1:
-                    return enmLessonsTypes.ShowWord;
+                    return enmLessonsTypes.lsnWriting;
                 case 2:
-                    return enmLessonsTypes.TextExpress;
+                    return enmLessonsTypes.lsnAvtoCard;
                 default:
-                    return enmLessonsTypes.WordExperess;
+                    return enmLessonsTypes.lsnText;
             }   
         }
 
@@ -95,20 +95,20 @@ namespace KnowWords
         /// <returns></returns>
         internal static int AssociateLessonsToDB(enmLessonsTypes LessonType)
         {
-            // Not the exact inverse of AssociateLessonsFromDB: Chooser is written as -1 and
-            // ShowWord as 0, while reading turns 0 back into Chooser. WordExperess falls to the
-            // default of Chooser and is written as 0.
-            enmLessonsTypes res = enmLessonsTypes.Chooser;
+            // The inverse of AssociateLessonsFromDB for the three lessons: lsnCard is written as
+            // 0, lsnWriting as 1 and lsnAvtoCard as 2. lsnText falls to the default and is written
+            // as 1.
+            enmLessonsTypes res = enmLessonsTypes.lsnCard;
             switch (LessonType)
             {
-                case enmLessonsTypes.Chooser:
-                    res = enmLessonsTypes.WordExperess;
+                case enmLessonsTypes.lsnCard:
+                    res = enmLessonsTypes.lsnText;
                     break;
-                case enmLessonsTypes.ShowWord:
-                    res = enmLessonsTypes.Chooser;
+                case enmLessonsTypes.lsnWriting:
+                    res = enmLessonsTypes.lsnCard;
                     break;
-                case enmLessonsTypes.TextExpress:
-                    res = enmLessonsTypes.TextExpress;
+                case enmLessonsTypes.lsnAvtoCard:
+                    res = enmLessonsTypes.lsnAvtoCard;
                     break;                
             }
             return (int)res;

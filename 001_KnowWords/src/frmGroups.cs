@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Linq;
 using KnowWords.DSApp1TableAdapters;
-using LessonControlWM6;
+using LessonsControlWM6;
 
 namespace KnowWords {
     public partial class frmGroups : Form {

@@ -210,7 +210,7 @@ namespace KnowWords
             this.lsnCtrl.ContextMenu = this.cmCopyPaste;
             this.lsnCtrl.FontSize = 12F;
             this.lsnCtrl.GeneralText = "";
-            this.lsnCtrl.LessonType = LessonsControlWM6.enmLessonsTypes.none;
+            this.lsnCtrl.LessonType = LessonsControlWM6.enmLessonsTypes.lsnText;
             this.lsnCtrl.Location = new System.Drawing.Point(0, 0);
             this.lsnCtrl.Name = "lsnCtrl";
             this.lsnCtrl.PlaySound = false;

@@ -114,7 +114,7 @@ namespace KnowWords
                 
                 if (LessonTypesID == -1)
                 {
-                    lsnCtrl.LessonType = LessonsControlWM6.enmLessonsTypes.none;
+                    lsnCtrl.LessonType = LessonsControlWM6.enmLessonsTypes.lsnText;
                     return;
                 }
 
@@ -136,7 +136,7 @@ namespace KnowWords
                     lsnCtrl.UseSentance = drowLesson.UseSentence;
                     // Card and answer intervals are only copied for timed lessons; other types
                     // keep whatever intervals the control already has.
-                    if (lType == LessonsControlWM6.enmLessonsTypes.cardWithTimer)
+                    if (lType == LessonsControlWM6.enmLessonsTypes.lsnAvtoCard)
                     {
                         lsnCtrl.ShowTimeCardInterval = ltag.TimeCard;
                         lsnCtrl.ShowTimeAnswerInterval = ltag.TimeAnswer;
@@ -147,7 +147,7 @@ namespace KnowWords
 
                 // Timed lessons never change the enabled state of "mark learned" here. For the
                 // others it is disabled when the lesson has no word to show.
-                if (lType != LessonsControlWM6.enmLessonsTypes.cardWithTimer)
+                if (lType != LessonsControlWM6.enmLessonsTypes.lsnAvtoCard)
                     HideMarkLernedButton(lsnCtrl.Data.IsNull);
 
                 // Remembered so that the next ChangeSettings can reselect the same lesson by its
@@ -217,7 +217,7 @@ namespace KnowWords
                     tpage.Controls.Clear();
                     tpage.Controls.Add(lsnCtrl);
                     lsnCtrl.Text = Message.ConstValue(Message.ConstValueType.msgNeedProfileAndLessons);
-                    lsnCtrl.LessonType = LessonsControlWM6.enmLessonsTypes.none;
+                    lsnCtrl.LessonType = LessonsControlWM6.enmLessonsTypes.lsnText;
                 }
             }
             catch (Exception ex)
@@ -246,7 +246,7 @@ namespace KnowWords
                     var NextWord = LearningWord.Next(tag);
                     lsnCtrl.Data = NextWord;
                     // если урок не по времени, то обновим доступность кнопки "Отметить изученным"..
-                    if (Lesson != LessonsControlWM6.enmLessonsTypes.cardWithTimer)
+                    if (Lesson != LessonsControlWM6.enmLessonsTypes.lsnAvtoCard)
                         HideMarkLernedButton(lsnCtrl.Data.IsNull);
                 }
             }
@@ -379,7 +379,7 @@ namespace KnowWords
         /// </summary>
         private void GeneralMenuClick()
         {
-            if (lsnCtrl.LessonType == LessonsControlWM6.enmLessonsTypes.cardWithTimer)
+            if (lsnCtrl.LessonType == LessonsControlWM6.enmLessonsTypes.lsnAvtoCard)
                 lsnCtrl.SetPauseButton(false);            
         }
 

@@ -519,7 +519,7 @@ namespace KnowWords
 					// The timing panel is enabled only for lessons whose type maps to ImageTuning.
 					// For every other type its values stay bound but cannot be edited.
 					DSApp1.tblLessonsRow drNewRow = (DSApp1.tblLessonsRow)(((DataRowView)FK_tblProfiles_tblLessonsBindingSource.Current).Row);
-					if (Utils.AssociateLessonsFromDB(drNewRow.LessonsTypes_ID) == LessonsControlWM6.enmLessonsTypes.ImageTuning)
+					if (Utils.AssociateLessonsFromDB(drNewRow.LessonsTypes_ID) == LessonsControlWM6.enmLessonsTypes.lsnAvtoCard)
 					{
 						pnlAvtoCard.Enabled = true  ;
 					}

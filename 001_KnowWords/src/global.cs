@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using LessonControlWM6;
+using LessonsControlWM6;
 using System.Data.SqlServerCe;
 using KnowWords.DSApp1TableAdapters;
 using System.Collections.Generic;

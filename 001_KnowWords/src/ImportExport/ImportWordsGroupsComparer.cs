@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlServerCe;
-using LessonControlWM6;
+using LessonsControlWM6;
 using System.Windows.Forms;
 using System.Resources;
 using System.Runtime.Serialization.Formatters.Binary;
-using DSApp1TableAdapters;
+using KnowWords.DSApp1TableAdapters;
 
 namespace KnowWords.ImportExport
 {
