@@ -208,6 +208,7 @@ namespace KnowWords
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lsnCtrl.ContextMenu = this.cmCopyPaste;
+            this.lsnCtrl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lsnCtrl.FontSize = 12F;
             this.lsnCtrl.GeneralText = "";
             this.lsnCtrl.LessonType = LessonsControlWM6.enmLessonsTypes.lsnText;

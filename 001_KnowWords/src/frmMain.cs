@@ -216,7 +216,7 @@ namespace KnowWords
                     // message asking for a profile and lessons.
                     tpage.Controls.Clear();
                     tpage.Controls.Add(lsnCtrl);
-                    lsnCtrl.Text = Message.ConstValue(Message.ConstValueType.msgNeedProfileAndLessons);
+                    lsnCtrl.GeneralText = Message.ConstValue(Message.ConstValueType.msgNeedProfileAndLessons);
                     lsnCtrl.LessonType = LessonsControlWM6.enmLessonsTypes.lsnText;
                 }
             }

@@ -420,8 +420,8 @@ namespace LessonsControlWM6
 
         private bool FillData(enmLessonsTypes lessonsType)
         {
-            //Если вместо данных передали NULL печатаем об этом
-            if (_Data.IsNull)
+            //Если вместо данных передали NULL печатаем об этом (текстовому уроку данные не нужны)
+            if (_Data.IsNull && lessonsType != enmLessonsTypes.lsnText)
             {
                 this.PrintNotData(_cstrNotData);
                 return false;

@@ -1,0 +1,218 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LessonsControlWM6;
+using Xunit;
+
+namespace KnowWords.Tests
+{
+    /// <summary>
+    /// The main window as the program starts it: frmMain's Load, its tabs, the lesson control on
+    /// them and its menu.
+    /// </summary>
+    public class MainWindowTests
+    {
+        public MainWindowTests()
+        {
+            TestDatabase.Fresh();
+            Settings.LastTabLessonID = 0;
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        private static object Call(object owner, string name, params object[] args)
+        {
+            return owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Static).Invoke(owner, args);
+        }
+
+        /// <summary>A profile with a card (1), a writing (2) and a timed card (3) lesson.</summary>
+        private static void ProfileWithLessons()
+        {
+            TestDatabase.AddProfile(1, 0, 10, true);
+            TestDatabase.AddLesson(1, 1, 0, 1, 10);
+            TestDatabase.AddLesson(2, 1, 1, 2, 10);
+            TestDatabase.AddLesson(3, 1, 2, 3, 10);
+            TestDatabase.Exec("UPDATE tblLessons SET ShowAnswer = 1 WHERE Lesson_ID = 2");
+        }
+
+        private static frmMain Start()
+        {
+            var frm = new frmMain();
+            frm.Show();
+            return frm;
+        }
+
+        private static int WordValue(string column, int wordID)
+        {
+            return (int)TestDatabase.Scalar("SELECT " + column + " FROM tblWords WHERE Word_ID = @p0", wordID);
+        }
+
+        [Fact]
+        public void StartShowsTheLessonsAsTabsAndCountsOneStartADay()
+        {
+            ProfileWithLessons();
+            using (frmMain frm = Start())
+            {
+                TabControl tabs = Field<TabControl>(frm, "tcrlLessons");
+                Assert.Equal("KnowWords v0.4", frm.Text);
+                Assert.Equal(new[] { "1. L1", "2. L2", "3. L3" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text).ToArray());
+                tabs.SelectedIndex = 2;
+                Call(frm, "ChangeSettings");
+                Assert.Equal(2, tabs.SelectedIndex);
+            }
+            using (Start()) { }
+            Assert.Equal(1, TestDatabase.Scalar("SELECT Start_Count FROM tblSettings WHERE Identifier = 0"));
+            Assert.Equal(DateTime.Today, (DateTime)TestDatabase.Scalar("SELECT Last_Start FROM tblSettings WHERE Identifier = 0"));
+        }
+
+        [Fact]
+        public void TheFifteenthCountedDayOpensTheThankYouWindowUnlessTurnedOff()
+        {
+            ProfileWithLessons();
+            TestDatabase.Exec("UPDATE tblSettings SET Start_Count = 14");
+            int shown = 0;
+            EventHandler closeThankYou = (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f is frmDonate).ToList()) { shown++; open.Close(); }
+            };
+            Application.Idle += closeThankYou;
+            try
+            {
+                using (Start()) { }
+                Assert.Equal(1, shown);
+                TestDatabase.Exec("UPDATE tblSettings SET Start_Count = -1, Last_Start = @p0", DateTime.Today.AddDays(-1));
+                using (Start()) { }
+                Assert.Equal(1, shown);
+                Assert.Equal(-1, TestDatabase.Scalar("SELECT Start_Count FROM tblSettings WHERE Identifier = 0"));
+            }
+            finally { Application.Idle -= closeThankYou; }
+        }
+
+        [Fact]
+        public void WithoutAProfileThePlaceholderTabAsksForOne()
+        {
+            using (frmMain frm = Start())
+            {
+                var lsnCtrl = Field<LessonsControlWM6.LessonsControlWM6>(frm, "lsnCtrl");
+                Assert.Single(Field<TabControl>(frm, "tcrlLessons").TabPages);
+                Assert.Equal(Message.ConstValue(Message.ConstValueType.msgNeedProfileAndLessons), Field<TextBox>(lsnCtrl, "txtGeneralText").Text);
+            }
+        }
+
+        [Fact]
+        public void CardLessonScoresByTheProfileAndShowsTheNextWord()
+        {
+            ProfileWithLessons();
+            TestDatabase.AddWord(1, "one", 1, 3);
+            TestDatabase.AddWord(2, "two", 2, 3);
+            using (frmMain frm = Start())
+            {
+                var lsnCtrl = Field<LessonsControlWM6.LessonsControlWM6>(frm, "lsnCtrl");
+                Assert.Equal(1, lsnCtrl.Data.WordID);
+                Field<Button>(lsnCtrl, "btnRemember").PerformClick();
+                Assert.Equal(3, WordValue("Score", 1));
+                Assert.Equal(3, WordValue("Type_ID", 1));
+                Assert.Equal(2, lsnCtrl.Data.WordID);
+
+                Field<Button>(lsnCtrl, "btnForgot").PerformClick();
+                Assert.Equal(1, WordValue("Score", 2));
+            }
+        }
+
+        [Fact]
+        public void WritingLessonScoresTheRightWord()
+        {
+            ProfileWithLessons();
+            TestDatabase.AddWord(1, "one", 1, 3);
+            using (frmMain frm = Start())
+            {
+                Field<TabControl>(frm, "tcrlLessons").SelectedIndex = 1;
+                var lsnCtrl = Field<LessonsControlWM6.LessonsControlWM6>(frm, "lsnCtrl");
+                Assert.Equal(enmLessonsTypes.lsnWriting, lsnCtrl.LessonType);
+                Field<TextBox>(lsnCtrl, "txtWriting").Text = "ONE";
+                Field<Button>(lsnCtrl, "btnCompare").PerformClick();
+                Assert.Equal(3, WordValue("Score", 1));
+            }
+        }
+
+        [Fact]
+        public void TimedCardCountsAnExpiredCardAsRemembered()
+        {
+            ProfileWithLessons();
+            TestDatabase.AddWord(1, "one", 1, 3);
+            TestDatabase.AddWord(2, "two", 2, 3);
+            using (frmMain frm = Start())
+            {
+                Field<TabControl>(frm, "tcrlLessons").SelectedIndex = 2;
+                var lsnCtrl = Field<LessonsControlWM6.LessonsControlWM6>(frm, "lsnCtrl");
+                Assert.Equal(enmLessonsTypes.lsnAvtoCard, lsnCtrl.LessonType);
+                Assert.Equal(3000, lsnCtrl.ShowTimeCardInterval);
+
+                Field<Button>(lsnCtrl, "btnStartPause").PerformClick();
+                Assert.True(lsnCtrl.ShowCardTimer);
+                Call(lsnCtrl, "Panels_Click", Field<Timer>(lsnCtrl, "tmrShowCard"), EventArgs.Empty);
+                Assert.Equal(3, WordValue("Score", 1));
+                Assert.Equal(2, lsnCtrl.Data.WordID);
+                Assert.True(lsnCtrl.ShowCardTimer);
+
+                Call(frm, "mnuFile_Click", null, EventArgs.Empty);
+                Assert.False(lsnCtrl.ShowCardTimer);
+            }
+        }
+
+        [Fact]
+        public void MarkLearnedStoresTheShownWordAndIsOffWithoutAWord()
+        {
+            ProfileWithLessons();
+            TestDatabase.AddWord(1, "one", 1, 3);
+            using (frmMain frm = Start())
+            {
+                MenuItem markLearned = Field<MenuItem>(frm, "mnuMarkLearned");
+                Assert.True(markLearned.Enabled);
+                markLearned.PerformClick();
+                Assert.Equal(1, WordValue("StatusWord_ID", 1));
+                Assert.False(markLearned.Enabled);
+            }
+        }
+
+        [Fact]
+        public void UpgradeScriptsRaiseTheStoredVersion()
+        {
+            MethodInfo executeScript = typeof(UpgradeDB).GetMethod("ExecuteScript", BindingFlags.Static | BindingFlags.NonPublic);
+            TestDatabase.Exec("UPDATE tblSettings SET Value0 = '0.1'");
+            Assert.True((bool)executeScript.Invoke(null, new object[] { "UpgradeV01ToV02_20081004.sqlce" }));
+            Assert.Equal("0.2", TestDatabase.Scalar("SELECT Value0 FROM tblSettings WHERE Identifier = 0"));
+
+            TestDatabase.Exec("UPDATE tblSettings SET Value0 = '0.3'");
+            Assert.True((bool)executeScript.Invoke(null, new object[] { "UpgradeV03ToV04_20101223.sqlce" }));
+            Assert.True(UpgradeDB.CheckDBVersion());
+        }
+        [Fact]
+        public void TheWordsSoundIsLoadedFromTheProfilesFolderBesideTheProgram()
+        {
+            ProfileWithLessons();
+            TestDatabase.AddWord(1, "one", 1, 3);
+            string folder = System.IO.Path.Combine(Connect.StrAppDir, "sounds");
+            System.IO.Directory.CreateDirectory(folder);
+            using (var wav = new System.IO.BinaryWriter(System.IO.File.Create(System.IO.Path.Combine(folder, "one.wav"))))
+            {
+                wav.Write("RIFF".ToCharArray()); wav.Write(40); wav.Write("WAVEfmt ".ToCharArray()); wav.Write(16);
+                wav.Write((short)1); wav.Write((short)1); wav.Write(8000); wav.Write(8000); wav.Write((short)1); wav.Write((short)8);
+                wav.Write("data".ToCharArray()); wav.Write(4); wav.Write(0x80808080);
+            }
+            TestDatabase.Exec("UPDATE tblProfiles SET PlaySound = 1, PathSounds = 'sounds'");
+            using (frmMain frm = Start())
+            {
+                var lsnCtrl = Field<LessonsControlWM6.LessonsControlWM6>(frm, "lsnCtrl");
+                Assert.EndsWith("sounds/one.wav", lsnCtrl.Data.FullPathWordSound);
+                Assert.True(lsnCtrl.PlaySound);
+                object sound = Field<object>(lsnCtrl, "_PlaySoundWord");
+                Assert.True((bool)sound.GetType().GetProperty("CanPlay").GetValue(sound));
+            }
+        }
+    }
+}
