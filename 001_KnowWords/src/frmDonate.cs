@@ -128,9 +128,9 @@ namespace KnowWords
             // btnDoNotDonate
             // 
             this.btnDoNotDonate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnDoNotDonate.Location = new System.Drawing.Point(146, 245);
+            this.btnDoNotDonate.Location = new System.Drawing.Point(146, 241);
             this.btnDoNotDonate.Name = "btnDoNotDonate";
-            this.btnDoNotDonate.Size = new System.Drawing.Size(91, 20);
+            this.btnDoNotDonate.Size = new System.Drawing.Size(91, 24);
             this.btnDoNotDonate.TabIndex = 2;
             this.btnDoNotDonate.Text = "Обойдешься";
             this.btnDoNotDonate.GotFocus += new System.EventHandler(this.btnDoNotDonate_GotFocus);
@@ -138,9 +138,9 @@ namespace KnowWords
             // btnDonate
             // 
             this.btnDonate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnDonate.Location = new System.Drawing.Point(3, 245);
+            this.btnDonate.Location = new System.Drawing.Point(3, 241);
             this.btnDonate.Name = "btnDonate";
-            this.btnDonate.Size = new System.Drawing.Size(110, 20);
+            this.btnDonate.Size = new System.Drawing.Size(110, 24);
             this.btnDonate.TabIndex = 1;
             this.btnDonate.Text = "Поблагодарить";
             this.btnDonate.Click += new System.EventHandler(this.btnDonate_Click);
@@ -217,11 +217,11 @@ namespace KnowWords
 
             Random rnd = new Random();
             // Next(min, max) returns a value from min up to max - 1 and throws if min is greater
-            // than max. With the designer sizes (panel height 268, button 91x20), Y falls in
-            // 91..247.
+            // than max. With the designer sizes (panel height 268, button 91x24), Y falls in
+            // 91..243.
             int Y = rnd.Next(w, this.pnlDonate.Height - h);
             Random rnd2 = new Random();
-            // With the same sizes, X falls in 20..176. If the panel is made shorter than the
+            // With the same sizes, X falls in 24..176. If the panel is made shorter than the
             // button width plus its height, this call will throw.
             int X = rnd2.Next(h, this.pnlDonate.Height - w);
 

@@ -76,7 +76,9 @@ namespace KnowWords
                 }
                 else
                 {
-                    mnuExit2_Click(mnuExit2, new EventArgs());
+                    // The exit waits for the message loop: inside Load it would leave the form
+                    // half made.
+                    BeginInvoke(new EventHandler(mnuExit2_Click), mnuExit2, new EventArgs());
                 }
             }
             catch (Exception ex)
