@@ -142,7 +142,7 @@ namespace KnowWords
 
                     CloseObjectsWriteFile(SqlCeDataReader, StreamWriter);
                 }
-                Message.MessageShow(Message.MessageType.msgUpdateNValues,RowCount.ToString());
+                Message.MessageShow(Message.MessageType.msgUpdateNValues, new string[] { RowCount.ToString() });
             }
             catch (System.UnauthorizedAccessException)
             {

@@ -173,18 +173,18 @@ namespace KnowWords
             // btnDeleteField
             // 
             this.btnDeleteField.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnDeleteField.Location = new System.Drawing.Point(165, 91);
+            this.btnDeleteField.Location = new System.Drawing.Point(165, 87);
             this.btnDeleteField.Name = "btnDeleteField";
-            this.btnDeleteField.Size = new System.Drawing.Size(72, 20);
+            this.btnDeleteField.Size = new System.Drawing.Size(72, 24);
             this.btnDeleteField.TabIndex = 3;
             this.btnDeleteField.Text = "Удалить";
             this.btnDeleteField.Click += new System.EventHandler(this.btnAddDeleteField_Click);
             // 
             // btnAddField
             // 
-            this.btnAddField.Location = new System.Drawing.Point(3, 91);
+            this.btnAddField.Location = new System.Drawing.Point(3, 87);
             this.btnAddField.Name = "btnAddField";
-            this.btnAddField.Size = new System.Drawing.Size(72, 20);
+            this.btnAddField.Size = new System.Drawing.Size(72, 24);
             this.btnAddField.TabIndex = 2;
             this.btnAddField.Text = "Добавить";
             this.btnAddField.Click += new System.EventHandler(this.btnAddDeleteField_Click);
@@ -284,7 +284,7 @@ namespace KnowWords
             // 
             this.lblJoinWordGroup.Location = new System.Drawing.Point(0, 86);
             this.lblJoinWordGroup.Name = "lblJoinWordGroup";
-            this.lblJoinWordGroup.Size = new System.Drawing.Size(213, 13);
+            this.lblJoinWordGroup.Size = new System.Drawing.Size(213, 16);
             this.lblJoinWordGroup.Text = "Действие над связью:";
             // 
             // cmbJoinWordGroup
@@ -301,14 +301,14 @@ namespace KnowWords
             // 
             this.lblGroupAction.Location = new System.Drawing.Point(0, 45);
             this.lblGroupAction.Name = "lblGroupAction";
-            this.lblGroupAction.Size = new System.Drawing.Size(213, 13);
+            this.lblGroupAction.Size = new System.Drawing.Size(213, 16);
             this.lblGroupAction.Text = "Действие над группой:";
             // 
             // lblWordAction
             // 
             this.lblWordAction.Location = new System.Drawing.Point(0, 4);
             this.lblWordAction.Name = "lblWordAction";
-            this.lblWordAction.Size = new System.Drawing.Size(213, 13);
+            this.lblWordAction.Size = new System.Drawing.Size(213, 16);
             this.lblWordAction.Text = "Действие над словом:";
             // 
             // cmbGroupAction
@@ -383,9 +383,9 @@ namespace KnowWords
             // btnProcessStart
             // 
             this.btnProcessStart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnProcessStart.Location = new System.Drawing.Point(148, 222);
+            this.btnProcessStart.Location = new System.Drawing.Point(148, 218);
             this.btnProcessStart.Name = "btnProcessStart";
-            this.btnProcessStart.Size = new System.Drawing.Size(89, 20);
+            this.btnProcessStart.Size = new System.Drawing.Size(89, 24);
             this.btnProcessStart.TabIndex = 2;
             this.btnProcessStart.Text = "Обработать";
             this.btnProcessStart.Click += new System.EventHandler(this.btnProcessStart_Click);
@@ -393,9 +393,9 @@ namespace KnowWords
             // btnOpen
             // 
             this.btnOpen.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnOpen.Location = new System.Drawing.Point(3, 222);
+            this.btnOpen.Location = new System.Drawing.Point(3, 218);
             this.btnOpen.Name = "btnOpen";
-            this.btnOpen.Size = new System.Drawing.Size(102, 20);
+            this.btnOpen.Size = new System.Drawing.Size(102, 24);
             this.btnOpen.TabIndex = 0;
             this.btnOpen.Text = "Открыть файл";
             this.btnOpen.Click += new System.EventHandler(this.btnOpen_Click);
@@ -424,7 +424,7 @@ namespace KnowWords
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.btnSaveAsExport.Location = new System.Drawing.Point(3, 100);
             this.btnSaveAsExport.Name = "btnSaveAsExport";
-            this.btnSaveAsExport.Size = new System.Drawing.Size(234, 20);
+            this.btnSaveAsExport.Size = new System.Drawing.Size(234, 24);
             this.btnSaveAsExport.TabIndex = 0;
             this.btnSaveAsExport.Text = "Экспортировать в файл";
             this.btnSaveAsExport.Click += new System.EventHandler(this.btnSaveAsExport_Click);

@@ -380,11 +380,14 @@ namespace KnowWords
                 {
                     _IEFCollection.SortByIndex();
                     // Setting the data source to null first forces the list box to show the
-                    // collection again after it has changed in place.
+                    // collection again after it has changed in place; the refresh brings the
+                    // list's position back within the changed collection.
+                    ((CurrencyManager)BindingContext[_IEFCollection]).Refresh();
                     lstFields.DataSource = null;
                     lstFields.DataSource = _IEFCollection;
                 }
 
+                ((CurrencyManager)BindingContext[_IEFCollectionSelected]).Refresh();
                 lstSelectedFields.DataSource = null;
                 lstSelectedFields.DataSource = _IEFCollectionSelected;
 
@@ -1080,8 +1083,8 @@ namespace KnowWords
         }
 
         /// <summary>
-        /// Moves the staged words into tblWords inside one transaction on the adapter's insert
-        /// command. Only the word action is applied here.
+        /// Moves the staged words, groups and word-group links into tblWords, tblGroups and
+        /// tblJoinWordsGroups inside one transaction on the adapter's insert command.
         /// </summary>
         private void TransferImportData(EnmActionType enmWordActionType, EnmActionType enmGroupActionType,
             EnmActionType enmJoinActionType, string tblImportWords_Word_ID, string tblImportWords_Word,
@@ -1127,6 +1130,30 @@ namespace KnowWords
                     // which text fields to compare.
                     tblWordsTableAdapter.DeleteFromImportWords(tblImportWords_Word.Length,
                         tblImportWords_Transcription.Length, tblImportWords_Translation.Length);
+                }
+
+                // Перенос данных о словарных группах - INSERT, UPDATE, DELETE
+                if (enmGroupActionType == EnmActionType.Add)
+                {
+                    ExecTransferQuery(trans, sqlInsertDataFromImportGroups, new SqlCeParameter("@LastGroup_ID", lastGroupID));
+                }
+                else if (enmGroupActionType == EnmActionType.Change)
+                {
+                    TransferUpdateGroups(_tblImportGroupsDataTable);
+                }
+                else if (enmGroupActionType == EnmActionType.Delete)
+                {
+                    ExecTransferQuery(trans, sqlDeleteFromImportGroups);
+                }
+
+                // Перенос связей слово-группа: слова и группы уже в словаре
+                if (enmJoinActionType == EnmActionType.Join)
+                {
+                    ExecTransferQuery(trans, sqlInsertDataFromImportWordsGroups);
+                }
+                else if (enmJoinActionType == EnmActionType.DeleteJoin)
+                {
+                    ExecTransferQuery(trans, sqlDeleteFromImportWordsGroups);
                 }
 
                 // The commit happens before the last ID is read again, so that the read sees the
@@ -1209,6 +1236,56 @@ namespace KnowWords
             }
             catch (Exception) { throw; }
         }
+
+        #region Запросы переноса групп и связей
+
+        // Новые группы получают Group_ID = @LastGroup_ID + Group_ID строки импорта, как слова в
+        // InsertDataFromImportWords; группа с тем же именем в словаре не добавляется.
+        private const string sqlInsertDataFromImportGroups =
+            "INSERT INTO tblGroups (Group_ID, Name, Parent, Type_ID, Comments, RowNum, ExpelGroup) " +
+            "SELECT @LastGroup_ID + IG.Group_ID, IG.Name, IG.Parent, IG.Type_ID, IG.Comments, IG.RowNum, IG.ExpelGroup " +
+            "FROM tblImportGroups AS IG WHERE (IG.ExistingGroup_ID < 0) AND (IG.Name <> '') AND NOT EXISTS " +
+            "(SELECT G.Group_ID FROM tblGroups AS G WHERE UPPER(G.Name) = UPPER(IG.Name))";
+
+        private const string sqlDeleteFromImportGroups =
+            "DELETE FROM tblGroups WHERE (Group_ID NOT IN (0, 1)) AND ((Group_ID IN " +
+            "(SELECT ExistingGroup_ID FROM tblImportGroups WHERE (ExistingGroup_ID >= 0))) OR EXISTS " +
+            "(SELECT IG.RowID FROM tblImportGroups AS IG WHERE (IG.ExistingGroup_ID < 0) AND (UPPER(IG.Name) = UPPER(tblGroups.Name))))";
+
+        // Связь импорта указывает на строки tblImportWords/tblImportGroups; слово и группа словаря
+        // находятся по Existing*_ID, а без него - по тексту, как при добавлении.
+        private const string sqlFromImportWordsGroups =
+            " FROM tblImportWordsGroups AS IWG " +
+            "INNER JOIN tblImportWords AS IW ON IW.Word_ID = IWG.Word_ID " +
+            "INNER JOIN tblImportGroups AS IG ON IG.Group_ID = IWG.Group_ID " +
+            "INNER JOIN tblWords AS W ON (W.Word_ID = IW.ExistingWord_ID) OR ((IW.ExistingWord_ID < 0) AND " +
+            "(UPPER(W.Word) = UPPER(IW.Word) OR IW.Word = '') AND (UPPER(W.Transcription) = UPPER(IW.Transcription) OR IW.Transcription = '') AND " +
+            "(UPPER(W.Translation) = UPPER(IW.Translation) OR IW.Translation = '')) " +
+            "INNER JOIN tblGroups AS G ON ((G.Group_ID = IG.ExistingGroup_ID) OR ((IG.ExistingGroup_ID < 0) AND (UPPER(G.Name) = UPPER(IG.Name)))) " +
+            "AND (G.Group_ID NOT IN (0, 1))";
+
+        private const string sqlInsertDataFromImportWordsGroups =
+            "INSERT INTO tblJoinWordsGroups (Word_ID, Group_ID) SELECT DISTINCT W.Word_ID, G.Group_ID" + sqlFromImportWordsGroups +
+            " WHERE NOT EXISTS (SELECT J.RowID FROM tblJoinWordsGroups AS J WHERE (J.Word_ID = W.Word_ID) AND (J.Group_ID = G.Group_ID))";
+
+        private const string sqlDeleteFromImportWordsGroups =
+            "DELETE FROM tblJoinWordsGroups WHERE EXISTS (SELECT IWG.RowID" + sqlFromImportWordsGroups +
+            " WHERE (W.Word_ID = tblJoinWordsGroups.Word_ID) AND (G.Group_ID = tblJoinWordsGroups.Group_ID))";
+
+        /// <summary>
+        /// Выполняет запрос переноса на общем соединении в транзакции импорта
+        /// </summary>
+        private int ExecTransferQuery(SqlCeTransaction trans, string query, params SqlCeParameter[] parameters)
+        {
+            using (SqlCeCommand command = new SqlCeCommand(query, Connect.ConnectToDB()))
+            {
+                command.Transaction = trans;
+                foreach (SqlCeParameter parameter in parameters) { command.Parameters.Add(parameter); }
+                return command.ExecuteNonQuery();
+            }
+        }
+
+        #endregion
 
         /// <summary>
         /// Builds the word-to-group links in tblImportWordsGroups from every file row. Each row is

@@ -1,8 +1,8 @@
 // Stand-in for SQL Server Compact (System.Data.SqlServerCe), which runs only on Windows: the
 // classes KnowWords calls, handing on to SQLite through Mono.Data.Sqlite. Commands take SQL Server
-// Compact's dialect as the program writes it (TOP(n), DATEADD(day, n, date), GETDATE()), readers
-// hand back Int32 for integer values as SQL Server Compact does, and failures surface as
-// SqlCeException.
+// Compact's dialect as the program writes it (TOP(n), DATEADD(day, n, date), GETDATE(), UPPER of
+// any letter), readers hand back Int32 for integer values as SQL Server Compact does, and failures
+// surface as SqlCeException.
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -23,6 +23,7 @@ namespace System.Data.SqlServerCe
         private string _connectionString = "";
         internal readonly SqliteConnection Inner = new SqliteConnection();
 
+        static SqlCeConnection() { SqliteFunction.RegisterFunction(typeof(SqlCeUpper)); }
         public SqlCeConnection() { }
         public SqlCeConnection(string connectionString) { ConnectionString = connectionString; }
 
@@ -67,6 +68,19 @@ namespace System.Data.SqlServerCe
         {
             if (disposing) Inner.Dispose();
             base.Dispose(disposing);
+        }
+    }
+
+    /// <summary>
+    /// UPPER as SQL Server Compact has it, for every letter (SQLite's own UPPER changes only ASCII
+    /// letters, so Cyrillic names would not compare case-insensitively).
+    /// </summary>
+    [SqliteFunction(Name = "UPPER", Arguments = 1, FuncType = FunctionType.Scalar)]
+    internal sealed class SqlCeUpper : SqliteFunction
+    {
+        public override object Invoke(object[] args)
+        {
+            return args[0] is string ? ((string)args[0]).ToUpperInvariant() : args[0];
         }
     }
 
