@@ -74,7 +74,7 @@ namespace KnowWords {
             lblName.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             lblName.Location = new System.Drawing.Point(3, 4);
             lblName.Name = "lblName";
-            lblName.Size = new System.Drawing.Size(156, 14);
+            lblName.Size = new System.Drawing.Size(156, 15);
             lblName.Text = "Наименование группы:";
             // 
             // lblComments
@@ -82,7 +82,7 @@ namespace KnowWords {
             lblComments.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             lblComments.Location = new System.Drawing.Point(3, 113);
             lblComments.Name = "lblComments";
-            lblComments.Size = new System.Drawing.Size(234, 14);
+            lblComments.Size = new System.Drawing.Size(234, 15);
             lblComments.Text = "Комментарии:";
             // 
             // lblRowNum
@@ -90,7 +90,7 @@ namespace KnowWords {
             lblRowNum.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             lblRowNum.Location = new System.Drawing.Point(3, 71);
             lblRowNum.Name = "lblRowNum";
-            lblRowNum.Size = new System.Drawing.Size(234, 14);
+            lblRowNum.Size = new System.Drawing.Size(234, 15);
             lblRowNum.Text = "Позиция:";
             // 
             // lblGroupID
@@ -99,7 +99,7 @@ namespace KnowWords {
             lblGroupID.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             lblGroupID.Location = new System.Drawing.Point(165, 4);
             lblGroupID.Name = "lblGroupID";
-            lblGroupID.Size = new System.Drawing.Size(24, 14);
+            lblGroupID.Size = new System.Drawing.Size(24, 15);
             lblGroupID.Text = "ID:";
             // 
             // mainMenu1

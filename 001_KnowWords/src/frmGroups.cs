@@ -23,9 +23,10 @@ namespace KnowWords {
                 this.txtGroupID.WordWrap = false;
                 this.dgGroups.DataSource = this.tblGroupsBindingSource;
                 DataGridTableStyle tableStyle = new DataGridTableStyle();
-                // MappingName must equal the bound table's name or the grid ignores this style and
-                // shows its default columns.
-                tableStyle.MappingName = myTable.TableName;
+                // MappingName must equal the name the grid gets from its bound list (the table's
+                // name, "DataRowView" under Mono) or the grid ignores this style and shows its
+                // default columns.
+                tableStyle.MappingName = this.tblGroupsBindingSource.GetListName(null);
                 // ID
                 tableStyle.GridColumnStyles.Add(Utils.GetDataGridTextBoxColumn(
                     myTable.Group_IDColumn.Caption,
@@ -85,6 +86,8 @@ namespace KnowWords {
                     // AddNew returns a DataRowView whose Row is typed; the new row stays pending
                     // until EndCurrentEdit or a move to another row.
                     myRow = (DSApp1.tblGroupsRow)((DataRowView)this.tblGroupsBindingSource.AddNew()).Row;
+                    // The new row is the last of the list; the fields and the grid move to it.
+                    this.tblGroupsBindingSource.Position = this.tblGroupsBindingSource.Count - 1;
                 }
                 else if ((myMenuItem == this.mnuDeleteRecord) || (myMenuItem == this.mnuDeleteAll)) {
                     rslt = Message.MessageShow(Message.MessageType.msgDoYouReallyWishRemove, "");
@@ -121,6 +124,9 @@ namespace KnowWords {
                 // DialogResult to Cancel first, so closing by that menu item skips the save
                 // entirely.
                 if (this.DialogResult == DialogResult.Cancel) return;
+                // Closed any other way than by "Закрыть": OK goes back to the main window, which
+                // then reloads its lessons (ChangeSettings).
+                if (sender == this) this.DialogResult = DialogResult.OK;
                 // Pushes the edit still pending in the bound controls into the row; without it,
                 // the last typed change would not reach Update.
                 this.tblGroupsBindingSource.CurrencyManager.EndCurrentEdit();   // Принудительно сохранят запись.

@@ -234,7 +234,7 @@ namespace KnowWords
 			// 
 			this.lblName.Location = new System.Drawing.Point(3, 4);
 			this.lblName.Name = "lblName";
-			this.lblName.Size = new System.Drawing.Size(220, 13);
+			this.lblName.Size = new System.Drawing.Size(220, 14);
 			this.lblName.Text = "Выбранный профиль:";
 			// 
 			// btnResetStatistic
@@ -521,7 +521,7 @@ namespace KnowWords
 			// 
 			this.lblLesonName.Location = new System.Drawing.Point(3, 4);
 			this.lblLesonName.Name = "lblLesonName";
-			this.lblLesonName.Size = new System.Drawing.Size(220, 13);
+			this.lblLesonName.Size = new System.Drawing.Size(220, 14);
 			this.lblLesonName.Text = "Список уроков профиля:";
 			// 
 			// chkUseSentence
@@ -638,8 +638,8 @@ namespace KnowWords
 			// 
 			// FK_tblProfiles_tblLessonsBindingSource
 			// 
-			this.FK_tblProfiles_tblLessonsBindingSource.DataMember = "FK_tblProfiles_tblLessons";
 			this.FK_tblProfiles_tblLessonsBindingSource.DataSource = this.TblProfilesBindingSource;
+			this.FK_tblProfiles_tblLessonsBindingSource.DataMember = "FK_tblProfiles_tblLessons";
 			this.FK_tblProfiles_tblLessonsBindingSource.PositionChanged += new System.EventHandler(this.FK_tblProfiles_tblLessonsBindingSource_PositionChanged);
 			this.FK_tblProfiles_tblLessonsBindingSource.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.FK_tblProfiles_tblLessonsBindingSource_ListChanged);
 			// 

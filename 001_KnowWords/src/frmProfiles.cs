@@ -57,7 +57,7 @@ namespace KnowWords
 				nudWordInBlock.DataBindings.Add("Value", TblProfilesBindingSource, "WordInBlock",true);
 				nudCorrectAnswer.DataBindings.Add("Value", TblProfilesBindingSource, "CorrectAnswer",true);
 				nudWrongAnswer.DataBindings.Add("Value", TblProfilesBindingSource, "WrongAnswer",true);
-				chkPlaySound.DataBindings.Add("CheckState", TblProfilesBindingSource, "PlaySound",true);
+				chkPlaySound.DataBindings.Add("Checked", TblProfilesBindingSource, "PlaySound",true);
 
 				txtPathSounds.DataBindings.Add("Text", TblProfilesBindingSource, "PathSounds",true);
 				nudDaysWithoutStudy.DataBindings.Add("Value", TblProfilesBindingSource, "DaysWithoutStudy",true);
@@ -78,10 +78,10 @@ namespace KnowWords
 				
 				nudLevelPoint.DataBindings.Add("Value", FK_tblProfiles_tblLessonsBindingSource, "LevelPoint",true);
 				nudFont.DataBindings.Add("Value", FK_tblProfiles_tblLessonsBindingSource, "Font",true);
-				chkTurnOver.DataBindings.Add("CheckState", FK_tblProfiles_tblLessonsBindingSource, "TurnOver",true);
+				chkTurnOver.DataBindings.Add("Checked", FK_tblProfiles_tblLessonsBindingSource, "TurnOver",true);
 				nudRowNum.DataBindings.Add("Value", FK_tblProfiles_tblLessonsBindingSource, "RowNum",true);
-				chkShowAnswer.DataBindings.Add("CheckState", FK_tblProfiles_tblLessonsBindingSource, "ShowAnswer",true);
-				chkUseSentence.DataBindings.Add("CheckState", FK_tblProfiles_tblLessonsBindingSource, "UseSentence",true);
+				chkShowAnswer.DataBindings.Add("Checked", FK_tblProfiles_tblLessonsBindingSource, "ShowAnswer",true);
+				chkUseSentence.DataBindings.Add("Checked", FK_tblProfiles_tblLessonsBindingSource, "UseSentence",true);
 				
 				nudTimeCard.DataBindings.Add("Value", FK_tblProfiles_tblLessonsBindingSource, "TimeCard",true);
 				nudTimeAnswer.DataBindings.Add("Value", FK_tblProfiles_tblLessonsBindingSource, "TimeAnswer",true);
@@ -176,12 +176,14 @@ namespace KnowWords
 							// Moving to the new or renamed row keeps every bound control and the
 							// lesson list on the profile just touched. Position is looked up by
 							// Profile_ID because the list is sorted by name, so the row's index
-							// can shift.
+							// can shift. The reset hands the row on to the lesson list and the name
+							// box also when the position stays where it was (the first profile).
 							TblProfilesBindingSource.Position =  TblProfilesBindingSource.Find("Profile_ID",dtPRow.Profile_ID) ;
+							TblProfilesBindingSource.ResetBindings(false) ;
 						}
 					}
 		
-					if (SenderItem == mnuDeleteProfile2 && res == DialogResult.Yes)
+					if (SenderItem == mnuDeleteProfile2 && res == DialogResult.OK)
 					{
 						dtPRow.Delete();
 					}
@@ -266,6 +268,10 @@ namespace KnowWords
 				// edits.
 				if (this.DialogResult == DialogResult.Cancel)
 					{ return ; }
+				// Closed any other way than by mnuClose2: OK goes back to the main window, which
+				// then reloads its lessons (ChangeSettings).
+				if (sender == this)
+					{ this.DialogResult = DialogResult.OK ; }
 				
 				
 				// Pending edits in the bound controls are pushed into the rows before saving.
@@ -510,7 +516,7 @@ namespace KnowWords
 		{
 			try
 			{
-				if (FK_tblProfiles_tblLessonsBindingSource.Count < 1)
+				if (FK_tblProfiles_tblLessonsBindingSource.Position < 0)
 				{
 					pnlAvtoCard.Enabled = false  ;
 				}

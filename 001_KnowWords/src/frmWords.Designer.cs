@@ -111,7 +111,7 @@ namespace KnowWords
             lblWord.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             lblWord.Location = new System.Drawing.Point(3, 4);
             lblWord.Name = "lblWord";
-            lblWord.Size = new System.Drawing.Size(120, 14);
+            lblWord.Size = new System.Drawing.Size(120, 15);
             lblWord.Text = "Изучаемое слово:";
             // 
             // lblTranscription
@@ -120,7 +120,7 @@ namespace KnowWords
             lblTranscription.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             lblTranscription.Location = new System.Drawing.Point(3, 45);
             lblTranscription.Name = "lblTranscription";
-            lblTranscription.Size = new System.Drawing.Size(234, 14);
+            lblTranscription.Size = new System.Drawing.Size(234, 15);
             lblTranscription.Text = "Транскрипция:";
             // 
             // lblTranslation
@@ -129,7 +129,7 @@ namespace KnowWords
             lblTranslation.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             lblTranslation.Location = new System.Drawing.Point(3, 86);
             lblTranslation.Name = "lblTranslation";
-            lblTranslation.Size = new System.Drawing.Size(234, 14);
+            lblTranslation.Size = new System.Drawing.Size(234, 15);
             lblTranslation.Text = "Перевод:";
             // 
             // lblLastStudy
@@ -138,7 +138,7 @@ namespace KnowWords
             lblLastStudy.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             lblLastStudy.Location = new System.Drawing.Point(3, 283);
             lblLastStudy.Name = "lblLastStudy";
-            lblLastStudy.Size = new System.Drawing.Size(234, 14);
+            lblLastStudy.Size = new System.Drawing.Size(234, 15);
             lblLastStudy.Text = "Дата последнего изучения:";
             // 
             // lblScore
@@ -147,7 +147,7 @@ namespace KnowWords
             lblScore.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             lblScore.Location = new System.Drawing.Point(3, 329);
             lblScore.Name = "lblScore";
-            lblScore.Size = new System.Drawing.Size(234, 14);
+            lblScore.Size = new System.Drawing.Size(234, 15);
             lblScore.Text = "Очки:";
             // 
             // lblStatusWord_ID
@@ -156,7 +156,7 @@ namespace KnowWords
             lblStatusWord_ID.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             lblStatusWord_ID.Location = new System.Drawing.Point(3, 241);
             lblStatusWord_ID.Name = "lblStatusWord_ID";
-            lblStatusWord_ID.Size = new System.Drawing.Size(234, 14);
+            lblStatusWord_ID.Size = new System.Drawing.Size(234, 15);
             lblStatusWord_ID.Text = "Статус слова:";
             // 
             // lblWordSound
@@ -165,7 +165,7 @@ namespace KnowWords
             lblWordSound.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             lblWordSound.Location = new System.Drawing.Point(3, 369);
             lblWordSound.Name = "lblWordSound";
-            lblWordSound.Size = new System.Drawing.Size(234, 14);
+            lblWordSound.Size = new System.Drawing.Size(234, 15);
             lblWordSound.Text = "Путь к звук. файлу слова:";
             // 
             // lblTranslationSound
@@ -174,7 +174,7 @@ namespace KnowWords
             lblTranslationSound.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             lblTranslationSound.Location = new System.Drawing.Point(3, 410);
             lblTranslationSound.Name = "lblTranslationSound";
-            lblTranslationSound.Size = new System.Drawing.Size(234, 14);
+            lblTranslationSound.Size = new System.Drawing.Size(234, 15);
             lblTranslationSound.Text = "Путь к звук. файлу перевода:";
             // 
             // lblSentenceWord
@@ -201,7 +201,7 @@ namespace KnowWords
             lblWordID.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             lblWordID.Location = new System.Drawing.Point(156, 4);
             lblWordID.Name = "lblWordID";
-            lblWordID.Size = new System.Drawing.Size(25, 14);
+            lblWordID.Size = new System.Drawing.Size(25, 15);
             lblWordID.Text = "ID:";
             // 
             // tcrlWords
@@ -395,7 +395,7 @@ namespace KnowWords
             this.btnPathSoundsTranslation.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnPathSoundsTranslation.Location = new System.Drawing.Point(215, 427);
             this.btnPathSoundsTranslation.Name = "btnPathSoundsTranslation";
-            this.btnPathSoundsTranslation.Size = new System.Drawing.Size(22, 21);
+            this.btnPathSoundsTranslation.Size = new System.Drawing.Size(22, 22);
             this.btnPathSoundsTranslation.TabIndex = 49;
             this.btnPathSoundsTranslation.Text = "...";
             this.btnPathSoundsTranslation.Click += new System.EventHandler(this.btnPathSounds_Click);
@@ -414,7 +414,7 @@ namespace KnowWords
             this.btnPathSoundsWord.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnPathSoundsWord.Location = new System.Drawing.Point(215, 387);
             this.btnPathSoundsWord.Name = "btnPathSoundsWord";
-            this.btnPathSoundsWord.Size = new System.Drawing.Size(22, 21);
+            this.btnPathSoundsWord.Size = new System.Drawing.Size(22, 22);
             this.btnPathSoundsWord.TabIndex = 48;
             this.btnPathSoundsWord.Text = "...";
             this.btnPathSoundsWord.Click += new System.EventHandler(this.btnPathSounds_Click);
@@ -504,7 +504,7 @@ namespace KnowWords
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.Location = new System.Drawing.Point(165, 52);
             this.btnDelete.Name = "btnDelete";
-            this.btnDelete.Size = new System.Drawing.Size(72, 20);
+            this.btnDelete.Size = new System.Drawing.Size(72, 22);
             this.btnDelete.TabIndex = 3;
             this.btnDelete.Text = "Удалить";
             this.btnDelete.Click += new System.EventHandler(this.btnAddDeleteGroup_Click);
@@ -513,7 +513,7 @@ namespace KnowWords
             // 
             this.btnAdd.Location = new System.Drawing.Point(3, 52);
             this.btnAdd.Name = "btnAdd";
-            this.btnAdd.Size = new System.Drawing.Size(72, 20);
+            this.btnAdd.Size = new System.Drawing.Size(72, 22);
             this.btnAdd.TabIndex = 2;
             this.btnAdd.Text = "Добавить";
             this.btnAdd.Click += new System.EventHandler(this.btnAddDeleteGroup_Click);
@@ -609,8 +609,8 @@ namespace KnowWords
             // 
             // FKtblWordstblJoinWordsGroupsBindingSource
             // 
-            this.FKtblWordstblJoinWordsGroupsBindingSource.DataMember = "FK_tblWords_tblJoinWordsGroups";
             this.FKtblWordstblJoinWordsGroupsBindingSource.DataSource = this.TblWordsBindingSource;
+            this.FKtblWordstblJoinWordsGroupsBindingSource.DataMember = "FK_tblWords_tblJoinWordsGroups";
             // 
             // TblStatusWordBindingSource
             // 

@@ -136,9 +136,10 @@ namespace KnowWords
 
                     //стиль таблицы
                     DataGridTableStyle TableStyleWord = new DataGridTableStyle();
-                    // The style applies only when MappingName equals the bound table name. Columns
-                    // not added here are hidden in the grid.
-                    TableStyleWord.MappingName = DT.TableName;
+                    // The style applies only when MappingName equals the name the grid gets from its
+                    // bound list (the table's name, "DataRowView" under Mono). Columns not added here
+                    // are hidden in the grid.
+                    TableStyleWord.MappingName = TblWordsBindingSource.GetListName(null);
                     TableStyleWord.GridColumnStyles.Add(Utils.GetDataGridTextBoxColumn(DT.Word_IDColumn.Caption, (string)Message.ConstValue(Message.ConstValueType.msgCaptionID)));
                     TableStyleWord.GridColumnStyles.Add(Utils.GetDataGridTextBoxColumn(DT.WordColumn.Caption, (string)Message.ConstValue(Message.ConstValueType.msgCaptionWordName)));
                     TableStyleWord.GridColumnStyles.Add(Utils.GetDataGridTextBoxColumn(DT.TranscriptionColumn.Caption, (string)Message.ConstValue(Message.ConstValueType.msgCaptionTranscription)));
@@ -162,7 +163,11 @@ namespace KnowWords
                 // SelectedValue binding relies on ValueMember above, so the stored StatusWord_ID
                 // is shown by its Name.
                 this.cmbStatusWord.DataBindings.Add("SelectedValue", TblWordsBindingSource, "StatusWord_ID", true);
-                this.dtpLastStudy.DataBindings.Add(new Binding("Value", TblWordsBindingSource, "LastStudy", true));
+                // A word never studied (LastStudy null) shows today's date and is written back as
+                // null while that date is left as it is.
+                Binding LastStudy = new Binding("Value", TblWordsBindingSource, "LastStudy", true, DataSourceUpdateMode.OnValidation, DateTime.Today);
+                LastStudy.Parse += delegate(object s, ConvertEventArgs ce) { if (DateTime.Today.Equals(ce.Value)) ce.Value = DBNull.Value; };
+                this.dtpLastStudy.DataBindings.Add(LastStudy);
                 this.nudScore.DataBindings.Add(new Binding("Value", TblWordsBindingSource, "Score", true));
                 this.txtWordSound.DataBindings.Add(new Binding("Text", TblWordsBindingSource, "WordSound", true));
                 this.txtTranslationSound.DataBindings.Add(new Binding("Text", TblWordsBindingSource, "TranslationSound", true));
@@ -252,6 +257,8 @@ namespace KnowWords
                 if (MenuItem == mnuAddRecord2)
                 {
                     Row = (DSApp1.tblWordsRow)((DataRowView)(this.TblWordsBindingSource.AddNew())).Row;
+                    // The new row is the last of the list; the fields and the grid move to it.
+                    this.TblWordsBindingSource.Position = this.TblWordsBindingSource.Count - 1;
                     //generation id
                     int ID = Connect.GetLastID(Tables.tblWords, Fields.TblWords.Word_ID);
                     if (Row.Word_ID < ID)
@@ -302,6 +309,12 @@ namespace KnowWords
                 if (this.DialogResult == DialogResult.Cancel)
                 {
                     return;
+                }
+                // Closed any other way than by the Close item: OK goes back to the main window,
+                // which then reloads its lessons (ChangeSettings).
+                if (sender == this)
+                {
+                    this.DialogResult = DialogResult.OK;
                 }
 
                 // Pending edits in the bound controls must be committed to the current rows first;
