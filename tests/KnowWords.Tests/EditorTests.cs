@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static KnowWords.Tests.Reach;
 
 namespace KnowWords.Tests
 {
@@ -16,39 +17,6 @@ namespace KnowWords.Tests
         public EditorTests()
         {
             TestDatabase.Fresh();
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
-        private static void Call(object owner, string name, object sender)
-        {
-            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { sender, EventArgs.Empty });
-        }
-
-        /// <summary>
-        /// Runs the action; each modal form it opens is handed to answer once it is loaded, and a
-        /// message box is closed with its text kept. Returns the texts of the message boxes.
-        /// </summary>
-        private static List<string> Answering(Action<Form> answer, Action action)
-        {
-            var texts = new List<string>();
-            EventHandler onIdle = (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
-                {
-                    FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    if (text == null) { answer(box); continue; }
-                    texts.Add((string)text.GetValue(box));
-                    box.Close();
-                }
-            };
-            Application.Idle += onIdle;
-            try { action(); }
-            finally { Application.Idle -= onIdle; }
-            return texts;
         }
 
         private static object Value(string sql, params object[] values)
@@ -72,12 +40,12 @@ namespace KnowWords.Tests
                     else
                     {
                         Field<ListBox>(box, "NameListBox").SelectedIndex = 2;
-                        Call(box, "mnuOK2_Click", null);
+                        Call(box, "mnuOK2_Click", null, EventArgs.Empty);
                     }
                 }, () =>
                 {
-                    Call(frm, "mnuAddChangeDeleteProfile1_Click", frm.mnuNewProfile1);
-                    Call(frm, "mnuAddChangeDeleteLesson2_Click", frm.mnuAddLesson2);
+                    Call(frm, "mnuAddChangeDeleteProfile1_Click", frm.mnuNewProfile1, EventArgs.Empty);
+                    Call(frm, "mnuAddChangeDeleteLesson2_Click", frm.mnuAddLesson2, EventArgs.Empty);
                 }));
                 Field<TabControl>(frm, "tcrlProfiles").SelectedIndex = 1;
                 Field<NumericUpDown>(frm, "nudTimeCard").Value = 7;
@@ -124,7 +92,7 @@ namespace KnowWords.Tests
                     offered.Add(input.Text);
                     input.Text = offered.Count == 1 ? "P1" : "P2";
                     box.DialogResult = DialogResult.OK;
-                }, () => Call(frm, "mnuAddChangeDeleteProfile1_Click", frm.mnuNewProfile1));
+                }, () => Call(frm, "mnuAddChangeDeleteProfile1_Click", frm.mnuNewProfile1, EventArgs.Empty));
                 Assert.Equal(new[] { "Профиль", "P1" }, offered.ToArray());
                 Assert.Equal(new[] { "Запись с таким значением уже существует." }, messages.ToArray());
                 Assert.Equal("P2", Field<ComboBox>(frm, "cmbName").Text);
@@ -149,7 +117,7 @@ namespace KnowWords.Tests
                     opened.Add(timings.Enabled);
                 }
                 Assert.Equal(new[] { false, true, false }, opened.ToArray());
-                Call(frm, "mnuClose2_Click", null);
+                Call(frm, "mnuClose2_Click", null, EventArgs.Empty);
             }
         }
 
@@ -160,9 +128,9 @@ namespace KnowWords.Tests
             using (var frm = new frmWords())
             {
                 frm.Show();
-                Call(frm, "mnuAddDeleteRecord2_Click", frm.mnuAddRecord2);
+                Call(frm, "mnuAddDeleteRecord2_Click", frm.mnuAddRecord2, EventArgs.Empty);
                 Field<TabControl>(frm, "tcrlWords").SelectedIndex = 2;
-                Call(frm, "btnAddDeleteGroup_Click", frm.btnAdd);
+                Call(frm, "btnAddDeleteGroup_Click", frm.btnAdd, EventArgs.Empty);
                 Assert.Equal(new[] { "G2" }, frm.lstGroupsOfWord.Items.Cast<System.Data.DataRowView>().Select(r => (string)r["Name"]).ToArray());
                 Field<TabControl>(frm, "tcrlWords").SelectedIndex = 1;
                 Field<TextBox>(frm, "txtWord").Text = "bird";
@@ -180,7 +148,7 @@ namespace KnowWords.Tests
                 frm.Show();
                 BindingSource groups = Field<BindingSource>(frm, "tblGroupsBindingSource");
                 Assert.Empty(groups);
-                Call(frm, "mnuAddDeleteRecord2_Click", frm.mnuAddRecord2);
+                Call(frm, "mnuAddDeleteRecord2_Click", frm.mnuAddRecord2, EventArgs.Empty);
                 Field<TabControl>(frm, "tcrlGroups").SelectedIndex = 1;
                 Field<TextBox>(frm, "txtName").Text = "Animals";
                 Field<TextBox>(frm, "txtComments").Text = "zoo";

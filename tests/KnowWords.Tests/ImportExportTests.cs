@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static KnowWords.Tests.Reach;
 
 namespace KnowWords.Tests
 {
@@ -29,11 +30,6 @@ namespace KnowWords.Tests
             File.Delete(_file);
         }
 
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
         /// <summary>
         /// The fields of frmImportExport's list, by caption: 0 empty, 1 word ID, 2 word,
         /// 3 transcription, 4 translation, 5 group IDs, 6 group names.
@@ -45,31 +41,6 @@ namespace KnowWords.Tests
             var all = Field<IEFieldsCollection>(form, "_IEFCollection");
             form.Dispose();
             return indexes.Select(i => all[i]).ToList();
-        }
-
-        /// <summary>
-        /// Runs the action and closes each message box it shows (a modal form), handing back their
-        /// texts, so that no test waits on a box.
-        /// </summary>
-        private static List<string> ClosingMessageBoxes(Action action)
-        {
-            var texts = new List<string>();
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        texts.Add(text == null ? box.Text : (string)text.GetValue(box));
-                        box.Close();
-                    }
-                };
-                timer.Start();
-                action();
-                timer.Stop();
-            }
-            return texts;
         }
 
         [Fact]
@@ -94,7 +65,7 @@ namespace KnowWords.Tests
             TestDatabase.AddWord(5, "cat", 0, 0, 2, 3);
             TestDatabase.AddWord(6, "dog", 0, 0);
 
-            List<string> messages = ClosingMessageBoxes(() => IE.WriteFile(Fields(1, 2, 4, 5, 6), _file, '\t', ';'));
+            List<string> messages = Answering(null, () => IE.WriteFile(Fields(1, 2, 4, 5, 6), _file, '\t', ';'));
 
             Assert.Equal(new[] { "5\tcat\tcat-t\t2;3\tG2;G3", "6\tdog\tdog-t\t\t" }, File.ReadAllLines(_file));
             Assert.Equal(new[] { "Обработано 2 запись(и)." }, messages);

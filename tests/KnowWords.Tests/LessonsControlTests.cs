@@ -2,6 +2,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using LessonsControlWM6;
 using Xunit;
+using static KnowWords.Tests.Reach;
 
 namespace KnowWords.Tests
 {
@@ -11,11 +12,6 @@ namespace KnowWords.Tests
     /// </summary>
     public class LessonsControlTests
     {
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
         private static Form Host(LessonsControlWM6.LessonsControlWM6 control)
         {
             Form form = new Form();

@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using LessonsControlWM6;
 using Xunit;
+using static KnowWords.Tests.Reach;
 
 namespace KnowWords.Tests
 {
@@ -17,16 +18,6 @@ namespace KnowWords.Tests
         {
             TestDatabase.Fresh();
             Settings.LastTabLessonID = 0;
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
-        private static object Call(object owner, string name, params object[] args)
-        {
-            return owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Static).Invoke(owner, args);
         }
 
         /// <summary>A profile with a card (1), a writing (2) and a timed card (3) lesson.</summary>
@@ -75,21 +66,13 @@ namespace KnowWords.Tests
             ProfileWithLessons();
             TestDatabase.Exec("UPDATE tblSettings SET Start_Count = 14");
             int shown = 0;
-            EventHandler closeThankYou = (s, e) =>
-            {
-                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f is frmDonate).ToList()) { shown++; open.Close(); }
-            };
-            Application.Idle += closeThankYou;
-            try
-            {
-                using (Start()) { }
-                Assert.Equal(1, shown);
-                TestDatabase.Exec("UPDATE tblSettings SET Start_Count = -1, Last_Start = @p0", DateTime.Today.AddDays(-1));
-                using (Start()) { }
-                Assert.Equal(1, shown);
-                Assert.Equal(-1, TestDatabase.Scalar("SELECT Start_Count FROM tblSettings WHERE Identifier = 0"));
-            }
-            finally { Application.Idle -= closeThankYou; }
+            Action<Form> closeThankYou = box => { shown += box is frmDonate ? 1 : 0; box.Close(); };
+            Answering(closeThankYou, () => { using (Start()) { } });
+            Assert.Equal(1, shown);
+            TestDatabase.Exec("UPDATE tblSettings SET Start_Count = -1, Last_Start = @p0", DateTime.Today.AddDays(-1));
+            Answering(closeThankYou, () => { using (Start()) { } });
+            Assert.Equal(1, shown);
+            Assert.Equal(-1, TestDatabase.Scalar("SELECT Start_Count FROM tblSettings WHERE Identifier = 0"));
         }
 
         [Fact]
