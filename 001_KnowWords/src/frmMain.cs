@@ -110,7 +110,7 @@ namespace KnowWords
                 lsnCtrl.Parent = TabPage;
 
                 // The placeholder page built when no profile or lessons are usable has no Tag;
-                // LessonTypesID then stays -1 and the control is put into the none state.
+                // LessonTypesID then stays -1 and the control shows its text (lsnText).
                 if (TabPage.Tag != null)
                     LessonTypesID = ((LessonTagObject)TabPage.Tag).LessonsTypes_ID;
                 

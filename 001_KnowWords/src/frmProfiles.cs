@@ -522,7 +522,7 @@ namespace KnowWords
 				}
 				else
 				{
-					// The timing panel is enabled only for lessons whose type maps to ImageTuning.
+					// The timing panel is enabled only for lessons whose type maps to lsnAvtoCard, the timed card.
 					// For every other type its values stay bound but cannot be edited.
 					DSApp1.tblLessonsRow drNewRow = (DSApp1.tblLessonsRow)(((DataRowView)FK_tblProfiles_tblLessonsBindingSource.Current).Row);
 					if (Utils.AssociateLessonsFromDB(drNewRow.LessonsTypes_ID) == LessonsControlWM6.enmLessonsTypes.lsnAvtoCard)
