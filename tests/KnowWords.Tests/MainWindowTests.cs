@@ -197,5 +197,56 @@ namespace KnowWords.Tests
                 Assert.True((bool)sound.GetType().GetProperty("CanPlay").GetValue(sound));
             }
         }
+        [Fact]
+        public void EditWordOpensTheDictionaryOnTheShownWordAndIsOffWithoutAWord()
+        {
+            ProfileWithLessons();
+            using (frmMain frm = Start())
+            {
+                Call(frm, "mnuFile_Click", null, EventArgs.Empty);
+                Assert.False(Field<MenuItem>(frm, "mnuEditWord3_4").Enabled);
+                Assert.False(Field<MenuItem>(frm, "mnuEditGroupForWord").Enabled);
+            }
+            TestDatabase.AddWord(1, "one", 1, 3);
+            using (frmMain frm = Start())
+            {
+                Call(frm, "mnuFile_Click", null, EventArgs.Empty);
+                MenuItem editGroups = Field<MenuItem>(frm, "mnuEditGroupForWord");
+                Assert.True(editGroups.Enabled);
+                frmWords opened = null;
+                Answering(box => { opened = (frmWords)box; box.Close(); }, () => editGroups.PerformClick());
+                Assert.Equal(1, opened.WordID);
+                Assert.True(opened.EditOneWord);
+                Assert.Equal(frmWords.enmActivatePage.Group, opened.ActivatePage);
+            }
+        }
+
+        [Fact]
+        public void AboutShowsTheProgramAndItsVersion()
+        {
+            using (frmMain frm = Start())
+            {
+                string shown = null;
+                Answering(box => { shown = Field<Label>(box, "lblName").Text + " " + Field<Label>(box, "lblVersion").Text; box.Close(); },
+                    () => Field<MenuItem>(frm, "mnuAbout2").PerformClick());
+                Assert.Equal("KnowWords Версия 0.4", shown);
+            }
+        }
+
+        [Fact]
+        public void ThankYouWindowShowsTheDetailsAndCanBeTurnedOff()
+        {
+            using (var frm = new frmDonate())
+            {
+                frm.Show();
+                TextBox text = Field<TextBox>(frm, "txtText");
+                string first = text.Text;
+                Field<Button>(frm, "btnDonate").PerformClick();
+                Assert.NotEqual(first, text.Text);
+                Assert.False(Field<Button>(frm, "btnDonate").Visible);
+                Field<MenuItem>(frm, "mnuDoNotShow").PerformClick();
+                Assert.Equal(-1, TestDatabase.Scalar("SELECT Start_Count FROM tblSettings WHERE Identifier = 0"));
+            }
+        }
     }
 }
