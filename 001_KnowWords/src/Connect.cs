@@ -160,8 +160,6 @@ namespace KnowWords
             try
             {
 
-                // Group 0 means all words, and group 1 means words belonging to no group.
-                int Group_ID = Settings.P_tblProfilesRow.Group_ID;
                 StrSelect = "UPDATE tblWords "
                           + "SET "
                           + "Score = 0, "
@@ -171,6 +169,8 @@ namespace KnowWords
 
                 if (ClearStatisticsOfDays == -1)
                 {
+                    // Group 0 means all words, and group 1 means words belonging to no group.
+                    int Group_ID = Settings.P_tblProfilesRow.Group_ID;
                     switch (Group_ID)
                     {
                         case 1://Группа без группы

@@ -330,7 +330,7 @@ namespace KnowWords
                             else if (FieldCount == groupName)
                                 RowValue = "{1}";
                             else if (!_dr.IsDBNull(FieldCount))
-                                RowValue = _dr[FieldCount].ToString();
+                                RowValue = _dr[FieldCount].ToString().Replace("{", "{{").Replace("}", "}}");
                             else
                                 RowValue = "";
 
@@ -367,7 +367,7 @@ namespace KnowWords
 
         /// <summary>
         /// Returns "" after writing so the caller starts the next word with an empty template.
-        /// Braces in exported values would be taken as format items by string.Format.
+        /// Braces in exported values are doubled in the template, so string.Format writes them as they are.
         /// </summary>
         private static string WriteRowToFile(StreamWriter _sW, string _row, string _groupsIDViaDelimiter, string _groupsNameViaDelimiter, char DelimiterGroup, ref int RowCount)
         {

@@ -227,9 +227,9 @@ namespace KnowWords
 
             this.btnDoNotDonate.Location = new Point(X, Y);
 
-            // Focus goes back to the form. When the button is focused again, GotFocus fires again
+            // Focus goes to the text. When the button is focused again, GotFocus fires again
             // and the button jumps once more.
-            this.Focus();
+            this.txtText.Focus();
         }
 
 

@@ -173,8 +173,12 @@ namespace KnowWords
                 Settings.LoadSettings();
                 
                 // The handler is detached while the pages are cleared so that clearing does not
-                // fire it against a half-empty tab control.
+                // fire it against a half-empty tab control. The focus leaves the lesson control and
+                // the first page is selected first: under Mono the tab control would otherwise
+                // still read a page that is gone.
                 tcrlLessons.SelectedIndexChanged -= tcrlLessons_SelectedIndexChanged;
+                tcrlLessons.Focus();
+                tcrlLessons.SelectedIndex = 0;
                 tcrlLessons.TabPages.Clear();
                 tcrlLessons.SelectedIndexChanged += tcrlLessons_SelectedIndexChanged;
 

@@ -17,9 +17,13 @@ namespace LessonsControlWM6 {
                 // Reset first so a failed load leaves CanPlay false instead of keeping the
                 // previous file's state.
                 _CanPlay = false;
+                // A missing file is not handed to the player: Mono's SoundPlayer would take its path
+                // for a web address, block, and fail in a play still running.
+                if (!System.IO.File.Exists(PathFile))
+                    return _CanPlay;
                 _SoundPlayerWord.SoundLocation = PathFile;
-                // Load is synchronous and throws if the path is missing or not a valid wave file;
-                // any exception just leaves CanPlay false.
+                // Load is synchronous and throws if the file is not a valid wave file; any
+                // exception just leaves CanPlay false.
                 _SoundPlayerWord.Load();
                 _CanPlay = true;
             }

@@ -1,7 +1,9 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using LessonsControlWM6;
 using Xunit;
+using static KnowWords.Tests.Reach;
 
 namespace KnowWords.Tests
 {
@@ -144,11 +146,15 @@ namespace KnowWords.Tests
             TestDatabase.AddWord(2, "out", 5, 1);
             TestDatabase.Exec("UPDATE tblWords SET LastStudy = @p0 WHERE Word_ID = 1", DateTime.Now);
             TestDatabase.Exec("UPDATE tblWords SET LastStudy = @p0 WHERE Word_ID = 2", DateTime.Now.AddDays(-10));
-            CardLesson(2, 10);
+            typeof(Settings).GetField("_tblProfilesRow", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
 
-            Assert.Equal(1, Connect.ClearStatistics(7));
+            int cleared = 0;
+            Assert.Empty(Answering(null, () => cleared = Connect.ClearStatistics(7)));
+            Assert.Equal(1, cleared);
             Assert.Equal(0, TestDatabase.Scalar("SELECT Score FROM tblWords WHERE Word_ID = 2"));
             Assert.Equal(4, TestDatabase.Scalar("SELECT Score FROM tblWords WHERE Word_ID = 1"));
+
+            CardLesson(2, 10);
 
             Assert.Equal(1, Connect.ClearStatistics(-1));
             Assert.Equal(0, TestDatabase.Scalar("SELECT StatusWord_ID FROM tblWords WHERE Word_ID = 1"));

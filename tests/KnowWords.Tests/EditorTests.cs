@@ -129,6 +129,9 @@ namespace KnowWords.Tests
             {
                 frm.Show();
                 Call(frm, "mnuAddDeleteRecord2_Click", frm.mnuAddRecord2, EventArgs.Empty);
+                Field<TextBox>(frm, "txtWord").Text = "fish";
+                Answering(null, () => Call(frm, "mnuAddDeleteRecord2_Click", frm.mnuDeleteRecord, EventArgs.Empty));
+                Call(frm, "mnuAddDeleteRecord2_Click", frm.mnuAddRecord2, EventArgs.Empty);
                 Field<TabControl>(frm, "tcrlWords").SelectedIndex = 2;
                 Call(frm, "btnAddDeleteGroup_Click", frm.btnAdd, EventArgs.Empty);
                 Assert.Equal(new[] { "G2" }, frm.lstGroupsOfWord.Items.Cast<System.Data.DataRowView>().Select(r => (string)r["Name"]).ToArray());
@@ -138,6 +141,7 @@ namespace KnowWords.Tests
                 Assert.Equal(DialogResult.OK, frm.DialogResult);
             }
             Assert.Equal(1, Value("SELECT COUNT(*) FROM tblWords W JOIN tblJoinWordsGroups J ON W.Word_ID = J.Word_ID WHERE W.Word = 'bird' AND J.Group_ID = 2 AND W.LastStudy IS NULL"));
+            Assert.Equal(1, Value("SELECT COUNT(*) FROM tblWords"));
         }
 
         [Fact]

@@ -62,12 +62,12 @@ namespace KnowWords.Tests
         {
             TestDatabase.AddGroup(2, false);
             TestDatabase.AddGroup(3, false);
-            TestDatabase.AddWord(5, "cat", 0, 0, 2, 3);
+            TestDatabase.AddWord(5, "cat {1}", 0, 0, 2, 3);
             TestDatabase.AddWord(6, "dog", 0, 0);
 
             List<string> messages = Answering(null, () => IE.WriteFile(Fields(1, 2, 4, 5, 6), _file, '\t', ';'));
 
-            Assert.Equal(new[] { "5\tcat\tcat-t\t2;3\tG2;G3", "6\tdog\tdog-t\t\t" }, File.ReadAllLines(_file));
+            Assert.Equal(new[] { "5\tcat {1}\tcat {1}-t\t2;3\tG2;G3", "6\tdog\tdog-t\t\t" }, File.ReadAllLines(_file));
             Assert.Equal(new[] { "Обработано 2 запись(и)." }, messages);
         }
 

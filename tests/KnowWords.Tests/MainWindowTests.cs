@@ -163,6 +163,30 @@ namespace KnowWords.Tests
         }
 
         [Fact]
+        public void ClearAllStatisticsKeepsTheWindowWithTheLessonFocusedOrAnotherTabSelected()
+        {
+            ProfileWithLessons();
+            TestDatabase.AddWord(1, "one", 1, 3);
+            TestDatabase.AddWord(2, "two", 2, 3);
+            using (frmMain frm = Start())
+            {
+                TabControl tabs = Field<TabControl>(frm, "tcrlLessons");
+                Button forgot = Field<Button>(Field<LessonsControlWM6.LessonsControlWM6>(frm, "lsnCtrl"), "btnForgot");
+                MenuItem clear = Field<MenuItem>(frm, "mnuClearAllStatistics3_3");
+                forgot.Focus();
+                forgot.PerformClick();
+                Assert.Equal(new[] { "Обработано 2 запись(и)." }, Answering(box => box.Close(), () => clear.PerformClick()));
+                Assert.Equal(0, WordValue("Score", 2));
+
+                tabs.SelectedIndex = 2;
+                Application.DoEvents();
+                Assert.Equal(new[] { "Обработано 0 запись(и)." }, Answering(box => box.Close(), () => clear.PerformClick()));
+                Assert.Equal(3, tabs.TabPages.Count);
+                Assert.Equal(2, tabs.SelectedIndex);
+            }
+        }
+
+        [Fact]
         public void UpgradeScriptsRaiseTheStoredVersion()
         {
             MethodInfo executeScript = typeof(UpgradeDB).GetMethod("ExecuteScript", BindingFlags.Static | BindingFlags.NonPublic);

@@ -25,7 +25,8 @@ namespace KnowWords.Tests
 
         /// <summary>
         /// Runs the action; each modal form it opens is handed to answer once it is loaded, and a
-        /// message box is closed with its text kept. Returns the texts of the message boxes.
+        /// message box is answered with its default button, its text kept. Returns the texts of
+        /// the message boxes.
         /// </summary>
         public static List<string> Answering(Action<Form> answer, Action action)
         {
@@ -37,7 +38,7 @@ namespace KnowWords.Tests
                     FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     if (text == null) { answer(box); continue; }
                     texts.Add((string)text.GetValue(box));
-                    box.Close();
+                    ((Button)box.AcceptButton).PerformClick();
                 }
             };
             Application.Idle += onIdle;
