@@ -273,12 +273,10 @@ namespace KnowWords
                     {
                         if (MenuItem == mnuDeleteRecord)
                         {
-                            Row = (DSApp1.tblWordsRow)((DataRowView)this.TblWordsBindingSource.Current).Row;
                             // Delete only marks the row, or drops it at once if it was added and
                             // never saved (a row still being added is cancelled), and the grid and
                             // bound controls move to another row.
                             this.TblWordsBindingSource.RemoveCurrent();
-                            Row = null;
                         }
                         else if (MenuItem == mnuDeleteAll)
                         {
