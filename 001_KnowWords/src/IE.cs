@@ -17,7 +17,7 @@ namespace KnowWords
         /// </summary>
         public static DataTable ReadFile(string TableName, List<IEFields> ImportExportFields, string FileName, char Delimiter)
         {
-            StreamReader SReader;
+            StreamReader SReader = null;
             String STRow = "";                  // row who readed in file
             string[] STArray;                   // dividet row  via delimiter
             int FromItem = 0;                   // wat item get from STArray
@@ -70,6 +70,10 @@ namespace KnowWords
             catch (Exception ErByRead)
             {
                 Message.MessageShow(Message.MessageType.msgError, ErByRead.Message);
+            }
+            finally
+            {
+                if (SReader != null) SReader.Close();
             }
 
             return _DataTableRF;
@@ -320,6 +324,7 @@ namespace KnowWords
                     // only add group values.
                     if (groupsID != (int)_dr["Primary.Word_ID"])
                     {
+                        WritingRow = "";
                         groupsValue_ID = "";
                         groupsValue_Name = "";
 

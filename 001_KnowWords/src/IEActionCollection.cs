@@ -237,11 +237,11 @@ namespace KnowWords
                     itemsItD = destination.Where(importExportAction => importExportAction.ActionType == actionTypeItem).ToList();
                     itemsItS = sourse.Where(importExportAction => importExportAction.ActionType == actionTypeItem).ToList();
 
-                    // Matching actions are added only when the destination has none of that type
-                    // yet, yet they are always removed from the source below.
-                    if (itemsItD.Count == 0)
+                    // Matching actions join those of that type already in the destination, each
+                    // once, and are then removed from the source below.
+                    foreach (IEAction action in itemsItS)
                     {
-                        foreach (IEAction action in itemsItS)
+                        if (!itemsItD.Contains(action))
                         {
                             destination.Add(action);
                             needSort = true;

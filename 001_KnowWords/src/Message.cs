@@ -148,11 +148,15 @@ namespace KnowWords
             MessageBoxIcon icon = MessageBoxIcon.None;
             string message = string.Empty;
 
+            // Types with a {0} placeholder (10, 13, 15, 16) are handed to the params overload,
+            // which fills it with the added text.
+            if (Type == MessageType.msgUpdateNValues || Type == MessageType.msgNeedChangeDBToNewVersion ||
+                Type == MessageType.msgDBIncorrectVersion || Type == MessageType.msgFileAccessDenied)
+                return MessageShow(Type, new string[] { CrLfAddMessage });
+
             // msgNone leaves the text empty, so only CrLfAddMessage is shown.
             if(Type != MessageType.msgNone)
             {
-                // Types handled by the params overload (10, 13, 15, 16) get no text here and show
-                // only the added line.
                 if (Type == MessageType.msgConnectDBFalse)
                 {
                     message = strMessage1;
@@ -209,7 +213,9 @@ namespace KnowWords
                 }
                 else if (Type == MessageType.msgFileNotFound)
                 {
-                    message = strMessage13;
+                    // The file name fills the placeholder and is not added again below.
+                    message = string.Format(strMessage13, CrLfAddMessage);
+                    CrLfAddMessage = string.Empty;
                     icon = MessageBoxIcon.Exclamation;
                     buttons = MessageBoxButtons.OK;
                 }
@@ -239,8 +245,8 @@ namespace KnowWords
             return MessageBox.Show(message, _caption, buttons, icon, MessageBoxDefaultButton.Button1);
         }
         /// <summary>
-        /// Handles texts with {0} placeholders; any other type shows an empty text with OK and no
-        /// icon.
+        /// Handles texts with {0} placeholders; any other type is handed to the overload above
+        /// with the values as its added text, one a line.
         /// </summary>
         static public DialogResult MessageShow(MessageType Type, params string[] ReplaceMessage)
         {
@@ -271,6 +277,10 @@ namespace KnowWords
                 message = strMessage15;
                 icon = MessageBoxIcon.Exclamation;
                 buttons = MessageBoxButtons.OK;
+            }
+            else
+            {
+                return MessageShow(Type, string.Join("\r\n", ReplaceMessage));
             }
 
             if (ReplaceMessage.Length != 0)
@@ -313,9 +323,7 @@ namespace KnowWords
             }
             else if (Type == InputMessageType.msgNewnameProfile)
             {
-                // A new profile is prompted with the same text as a rename, so strInputMessage2 is
-                // never shown by this method.
-                inputBox = new frmInputBox(strInputMessage1, "KnowWords", DefaultValue);
+                inputBox = new frmInputBox(strInputMessage2, "KnowWords", DefaultValue);
             }
 
             // Any result other than OK, including closing the box, returns an empty string, so
@@ -324,6 +332,7 @@ namespace KnowWords
             {
                 returnResult = inputBox.InputText;
             }
+            inputBox.Dispose();
             
             return returnResult;
         }

@@ -39,6 +39,20 @@ namespace KnowWords
         }
 
         /// <summary>
+        /// Shows the errors that an Update with ContinueUpdateOnError left on the rows, one a line;
+        /// those rows were not saved. Nothing is shown when no row has an error.
+        /// </summary>
+        internal static void ShowRowErrors(DataSet DS)
+        {
+            string errors = string.Empty;
+            foreach (DataTable Table in DS.Tables)
+                foreach (DataRow Row in Table.GetErrors())
+                    errors += "\r\n" + Row.RowError;
+            if (errors != string.Empty)
+                Message.MessageShow(Message.MessageType.msgError, errors.Substring(2));
+        }
+
+        /// <summary>
         /// Создаем колонку
         /// </summary>
         public static DataGridTextBoxColumn GetDataGridTextBoxColumn(string MappingName, string HeaderText)

@@ -221,9 +221,10 @@ namespace KnowWords
             // 91..243.
             int Y = rnd.Next(w, this.pnlDonate.Height - h);
             Random rnd2 = new Random();
-            // With the same sizes, X falls in 24..176. If the panel is made shorter than the
-            // button width plus its height, this call will throw.
-            int X = rnd2.Next(h, this.pnlDonate.Height - w);
+            // With the same sizes (panel width 240), X falls in 24..148, so the button stays
+            // inside the panel. If the panel is made narrower than the button width plus its
+            // height, this call will throw.
+            int X = rnd2.Next(h, this.pnlDonate.Width - w);
 
             this.btnDoNotDonate.Location = new Point(X, Y);
 

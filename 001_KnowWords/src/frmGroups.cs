@@ -131,10 +131,12 @@ namespace KnowWords {
                 // the last typed change would not reach Update.
                 this.tblGroupsBindingSource.CurrencyManager.EndCurrentEdit();   // Принудительно сохранят запись.
                 // With this set, a row that fails to save is marked with an error and the rest are
-                // still written, instead of the whole Update stopping at the first failure.
+                // still written, instead of the whole Update stopping at the first failure; the
+                // marked rows are then shown to the user.
                 this.tblGroupsTableAdapter.GetAdapter.ContinueUpdateOnError = true;
                 this.tblGroupsTableAdapter.Update(this.dSApp.tblGroups);
                 this.tblGroupsTableAdapter.GetAdapter.ContinueUpdateOnError = false;
+                Utils.ShowRowErrors(this.dSApp);
             }
             catch (Exception ex) {
                 Message.MessageShow(Message.MessageType.msgError, ex.Message.ToString());

@@ -1173,7 +1173,7 @@ namespace KnowWords
             }
             finally 
             { 
-                trans.Dispose(); 
+                if (trans != null) { trans.Dispose(); }
             }            
         }
 
@@ -1450,7 +1450,8 @@ namespace KnowWords
 
                 _tblImportWordsGroupsTableAdapter.Update(withDistinctWordsGroupsData);
             }
-            catch (Exception ex) { Message.MessageShow(Message.MessageType.msgError, ex.Message); }
+            // Thrown on, so that the import stops and reports the error instead of its success.
+            catch (Exception) { throw; }
         }
 
         /// <summary>
@@ -1845,10 +1846,8 @@ namespace KnowWords
 
                 _tblImportWordsTableAdapter.DeleteNonUniqueNegativeIDByName();
             }
-            catch (Exception ex)
-            {
-                Message.MessageShow(Message.MessageType.msgError, ex.Message);
-            }
+            // Thrown on, so that the import stops and reports the error instead of its success.
+            catch (Exception) { throw; }
         }
 
         /// <summary>
@@ -1901,10 +1900,8 @@ namespace KnowWords
 
                 _tblImportGroupsTableAdapter.DeleteNonUniqueNegativeIDByName();
             }
-            catch (Exception ex)
-            {
-                Message.MessageShow(Message.MessageType.msgError, ex.Message);
-            }
+            // Thrown on, so that the import stops and reports the error instead of its success.
+            catch (Exception) { throw; }
         }
 
         /// <summary>
@@ -1980,7 +1977,7 @@ namespace KnowWords
 
                     // countNames is taken before the loop. Structs appended during this call are
                     // therefore never reused for a later ID.
-                    if (countNames > 0 && countNameIndex < names.Count())
+                    if (countNames > 0 && countNameIndex < countNames)
                     {
                         found = true;
 

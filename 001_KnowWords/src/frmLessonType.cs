@@ -27,7 +27,8 @@ namespace KnowWords
                     {
                         // Position indexes tblLessonsTypes directly, so it must match the row
                         // order of the bound list; with an empty table Position is -1 and the
-                        // indexer throws, which the catch reports without cancelling the close.
+                        // indexer throws, which the catch reports and turns into Cancel, so the
+                        // caller adds no row without a lesson type.
                         this.drNewRow.Name = this.DSApp.tblLessonsTypes[this.TblLessonsTypesBindingSource.Position].Name;
                         this.drNewRow.LessonsTypes_ID = DSApp.tblLessonsTypes[this.TblLessonsTypesBindingSource.Position].LessonsTypes_ID;
                     }
@@ -37,6 +38,7 @@ namespace KnowWords
             catch (Exception ex)
             {
                 Message.MessageShow(Message.MessageType.msgError, ex.Message);
+                DialogResult = DialogResult.Cancel;
                 return; 
             }
         }

@@ -169,6 +169,7 @@ namespace KnowWords
                 TabPage tpage;
                 LessonTagObject tag;
                 int lastLesson = 0;
+                int lastLessonID;
 
                 Settings.LoadSettings();
                 
@@ -184,7 +185,7 @@ namespace KnowWords
 
                 if (Settings.CanUsing)
                 {
-                    lastLesson = Settings.LastTabLessonID;
+                    lastLessonID = Settings.LastTabLessonID;
                     foreach (DSApp1.tblLessonsRow drowSet in Settings.L_tblLessonsRows)
                     {
                         tag = new LessonTagObject(drowSet.Lesson_ID, drowSet.LessonsTypes_ID, drowSet.ShowAnswer, drowSet.TimeCard, drowSet.TimeAnswer);
@@ -194,10 +195,9 @@ namespace KnowWords
                         tpage.Text = drowSet.RowNum + ". " + drowSet.Name;
                         tpage.Tag = tag;
                         tcrlLessons.TabPages.Add(tpage);
-                        // lastLesson first holds a lesson ID and is replaced by that lesson's tab
-                        // index once a matching tab is added. If no tab matches, the raw ID is
-                        // used as an index at the next step.
-                        if (lastLesson == tag.Lesson_ID)
+                        // lastLesson takes the tab index of the lesson whose ID was saved; if no tab
+                        // matches, the first tab is selected at the next step.
+                        if (lastLessonID == tag.Lesson_ID)
                             lastLesson = tcrlLessons.TabPages.IndexOf(tpage);
                     }
 

@@ -248,6 +248,7 @@ namespace KnowWords
 							DSApp.tblLessons.AddtblLessonsRow(dtLRow);
 						}
 					}
+					LessonType.Dispose();
 				}
 				LessonType = null;	
 			}
@@ -287,8 +288,9 @@ namespace KnowWords
                 
 				
                 // While saving, a row that fails to update does not stop the rest of that table
-                // from being written. The flag is switched back off afterwards so other updates
-                // through these adapters still stop at the first error.
+                // from being written; the rows that failed are shown to the user afterwards. The
+                // flag is switched back off afterwards so other updates through these adapters
+                // still stop at the first error.
                 tblProfilesTableAdapter.GetAdapter.ContinueUpdateOnError = true;
 				tblLessonsTableAdapter.GetAdapter.ContinueUpdateOnError = true;
 
@@ -299,6 +301,7 @@ namespace KnowWords
 						
 				tblProfilesTableAdapter.GetAdapter.ContinueUpdateOnError = false;
                 tblLessonsTableAdapter.GetAdapter.ContinueUpdateOnError = false;
+				Utils.ShowRowErrors(DSApp);
 			}
 			catch (Exception except)
 			{
@@ -329,10 +332,11 @@ namespace KnowWords
 				System.Windows.Forms.OpenFileDialog OpenFileDlg = new System.Windows.Forms.OpenFileDialog();
 				if (OpenFileDlg.ShowDialog() == DialogResult.OK)
 				{
-					// Only the folder is kept. The chosen file's name is cut out of the full path,
-					// which leaves the trailing separator in place.
-					txtPathSounds.Text = OpenFileDlg.FileName.Replace(System.IO.Path.GetFileName(OpenFileDlg.FileName), "");
+					// Only the folder is kept. The chosen file's name is cut off the end of the full
+					// path, which leaves the trailing separator in place.
+					txtPathSounds.Text = OpenFileDlg.FileName.Substring(0, OpenFileDlg.FileName.Length - System.IO.Path.GetFileName(OpenFileDlg.FileName).Length);
 				}
+				OpenFileDlg.Dispose();
 			}
 			catch (Exception except)
 			{

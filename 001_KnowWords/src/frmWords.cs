@@ -261,9 +261,11 @@ namespace KnowWords
                     this.TblWordsBindingSource.Position = this.TblWordsBindingSource.Count - 1;
                     //generation id
                     int ID = Connect.GetLastID(Tables.tblWords, Fields.TblWords.Word_ID);
-                    if (Row.Word_ID < ID)
+                    if (Row.Word_ID <= ID)
                     {
                         Row.Word_ID = ID + 1;
+                        // The ID box shows the new ID, so that saving does not write the old one back.
+                        this.txtWordID.DataBindings[0].ReadValue();
                     }
                 }
                 else if ((MenuItem == mnuDeleteRecord || MenuItem == mnuDeleteAll))
@@ -322,7 +324,8 @@ namespace KnowWords
                 this.TblJoinWordsGroupsBindingSource.CurrencyManager.EndCurrentEdit();
 
                 // With this set, a row that fails to update gets its RowError set and the rest
-                // continue, so one bad row does not abort the whole save.
+                // continue, so one bad row does not abort the whole save; the rows that failed are
+                // shown to the user afterwards.
                 this.TblWordsTableAdapter.GetAdapter.ContinueUpdateOnError = true;
                 this.TblJoinWordsGroupsTableAdapter.GetAdapter.ContinueUpdateOnError = true;
 
@@ -335,6 +338,7 @@ namespace KnowWords
                 // stop-on-first-error behaviour again.
                 this.TblWordsTableAdapter.GetAdapter.ContinueUpdateOnError = false;
                 this.TblJoinWordsGroupsTableAdapter.GetAdapter.ContinueUpdateOnError = false;
+                Utils.ShowRowErrors(this.DSApp);
             }
             catch (Exception ex)
             {
@@ -424,6 +428,7 @@ namespace KnowWords
                 Dialog.Filter = "(*.wav)|*.wav";
                 // Cancelling the dialog leaves Path empty, which clears the field.
                 if (Dialog.ShowDialog() == DialogResult.OK) Path = Dialog.FileName;
+                Dialog.Dispose();
                 if ((Btn == btnPathSoundsWord))
                 {
                     this.txtWordSound.Text = Path;

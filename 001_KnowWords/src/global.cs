@@ -276,10 +276,9 @@ namespace KnowWords
             return Ret;
         }
         /// <summary>
-        /// Only versions 0.1 and 0.3 have an upgrade script, each run after the user confirms. Each
-        /// case runs a single script and does not go on to later ones, so after 0.1 is upgraded the
-        /// result reports success without the database being at 0.4. 0.2 and unknown versions
-        /// return false.
+        /// Only versions 0.1 and 0.3 have an upgrade script, each run after the user confirms. After
+        /// the 0.1 script the version is checked again, so the result is true only for a database
+        /// at 0.4. 0.2 and unknown versions return false.
         /// </summary>
         public static bool Upgrade(string VersionDB)
         {
@@ -293,7 +292,7 @@ namespace KnowWords
                         Result = Message.MessageShow(Message.MessageType.msgNeedChangeDBToNewVersion, new string[] { VersionDB });
                         if (Result == DialogResult.No)
                             return false;
-                        Ret = ExecuteScript("UpgradeV01ToV02_20081004.sqlce");
+                        Ret = ExecuteScript("UpgradeV01ToV02_20081004.sqlce") && CheckDBVersion();
                         break;
                     case "0.2":
                         Message.MessageShow("Обнаружена база данных прошлой версии (v0.2). Используйте базу данных версии v0.3", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
@@ -332,16 +331,13 @@ namespace KnowWords
                     return Ret;
                 }
                 FileInfo file = new FileInfo(FullSqlFilename);
-                // The reader opened here is not closed, so the file stays open until it is
-                // garbage-collected.
-                string Script = file.OpenText().ReadToEnd();
+                string Script = File.ReadAllText(file.FullName);
                 string[] strSQLs = Script.Split(delimiter);
 
                 foreach (string strSQL in strSQLs)
                 {
-                    // Skips only exactly empty pieces. Whitespace left after the final ';' still
-                    // gets executed.
-                    if (strSQL != "")
+                    // Skips pieces that hold only whitespace, such as the line end after the final ';'.
+                    if (strSQL.Trim() != "")
                     {
                         Connect.ExecSQLNonQuery(strSQL);
                     }

@@ -146,16 +146,15 @@ namespace LessonsControlWM6
 
 		private string GetSentenceContainsSymbol(string Sentence, string Symbol, string WordReplaceSymbol)
 		{
-			// An empty sentence shows just the word or translation on its own.
-			if (Sentence == "")
+			// An empty or null sentence shows just the word or translation on its own.
+			if (string.IsNullOrEmpty(Sentence))
 			{
 				return WordReplaceSymbol;
 			}
 			else
 			{
 				// Sentence is a format string with {0} as the word slot; a sentence containing any
-				// other brace pair makes string.Format throw FormatException. A null Sentence is
-				// not caught by the empty check and reaches string.Format.
+				// other brace pair makes string.Format throw FormatException.
 				return string.Format(Sentence, WordReplaceSymbol);
 			}
 		}

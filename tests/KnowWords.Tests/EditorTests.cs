@@ -162,5 +162,43 @@ namespace KnowWords.Tests
             }
             Assert.Equal(1, Value("SELECT COUNT(*) FROM tblGroups WHERE Group_ID = 2 AND Name = 'Animals' AND Comments = 'zoo' AND ExpelGroup = 1 AND RowNum = 3"));
         }
+
+        [Fact]
+        public void ANewWordAddedInSingleWordModeTakesTheNextFreeID()
+        {
+            TestDatabase.AddWord(1, "one", 0, 0);
+            TestDatabase.AddWord(2, "two", 0, 0);
+            using (var frm = new frmWords(1, frmWords.enmActivatePage.Word))
+            {
+                frm.Show();
+                Call(frm, "mnuAddDeleteRecord2_Click", frm.mnuAddRecord2, EventArgs.Empty);
+                Field<TextBox>(frm, "txtWord").Text = "three";
+                Assert.Empty(Answering(null, () => frm.Close()));
+            }
+            Assert.Equal(3, Value("SELECT Word_ID FROM tblWords WHERE Word = 'three'"));
+        }
+
+        [Fact]
+        public void EachEditorReportsARowThatTheDatabaseRefusesOnSaving()
+        {
+            TestDatabase.AddProfile(1, 0, 10, true);
+            TestDatabase.AddWord(1, "one", 0, 0);
+            TestDatabase.AddGroup(2, false);
+            SaveRowGoneFromTheDatabase(new frmProfiles(), frm => ((frmProfiles)frm).nudWordInBlock.Value = 15, "tblProfiles");
+            SaveRowGoneFromTheDatabase(new frmWords(), frm => { Field<TabControl>(frm, "tcrlWords").SelectedIndex = 1; Field<TextBox>(frm, "txtWord").Text = "uno"; }, "tblWords");
+            SaveRowGoneFromTheDatabase(new frmGroups(), frm => { Field<TabControl>(frm, "tcrlGroups").SelectedIndex = 1; Field<TextBox>(frm, "txtName").Text = "Animals"; }, "tblGroups WHERE Group_ID = 2");
+        }
+
+        private static void SaveRowGoneFromTheDatabase(Form frm, Action<Form> edit, string rows)
+        {
+            using (frm)
+            {
+                frm.Show();
+                edit(frm);
+                TestDatabase.Exec("DELETE FROM " + rows);
+                List<string> messages = Answering(null, () => frm.Close());
+                Assert.Contains("Concurrency violation", messages.Single());
+            }
+        }
     }
 }

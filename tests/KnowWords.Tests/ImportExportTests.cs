@@ -96,5 +96,19 @@ namespace KnowWords.Tests
             var refusal = Assert.Throws<KnowWordsException>(() => conflict.Distinct(comparer).ToList());
             Assert.Equal(string.Format(Message.ConstValue(Message.ConstValueType.msgWordException), "5", "[cat, , кошка]", "[dog, , собака]"), refusal.Message);
         }
+
+        [Fact]
+        public void ActionsHiddenAndShownByTypeJoinThoseOfThatTypeAlreadyThere()
+        {
+            var actions = new IEActionCollection();
+            IEAction add1 = new IEAction(0, "a1", EnmActionType.Add), add2 = new IEAction(1, "a2", EnmActionType.Add), change = new IEAction(2, "c", EnmActionType.Change);
+            actions.Add(add1); actions.Add(add2); actions.Add(change);
+
+            actions.HideActions(add1);
+            actions.HideActionsByActionType(EnmActionType.Add);
+            Assert.Equal(new[] { change }, actions.ToArray());
+            actions.ShowActionsByActionType(EnmActionType.Add);
+            Assert.Equal(new[] { add1, add2, change }, actions.ToArray());
+        }
     }
 }

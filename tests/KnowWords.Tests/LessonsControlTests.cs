@@ -93,5 +93,19 @@ namespace KnowWords.Tests
                 Assert.Equal(2, answer.Score);
             }
         }
+
+        [Fact]
+        public void SentencesShowTheWordInItsSlotOrTheWordAloneWithoutOne()
+        {
+            var control = new LessonsControlWM6.LessonsControlWM6();
+            using (Form form = Host(control))
+            {
+                control.UseSentance = true;
+                control.LessonType = enmLessonsTypes.lsnCard;
+                control.Data = new WordStruct(7, "cat", "", "кошка", "", "", 0, 5, 2, 3, 0, "a {0} sat", null);
+                Assert.Equal("a cat sat", Field<TextBox>(control, "txtCardWord").Text);
+                Assert.Equal("кошка", Field<TextBox>(control, "txtCardTranslation").Text);
+            }
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -58,6 +59,22 @@ namespace KnowWords.Tests
             using (Start()) { }
             Assert.Equal(1, TestDatabase.Scalar("SELECT Start_Count FROM tblSettings WHERE Identifier = 0"));
             Assert.Equal(DateTime.Today, (DateTime)TestDatabase.Scalar("SELECT Last_Start FROM tblSettings WHERE Identifier = 0"));
+        }
+
+        [Fact]
+        public void StartReselectsTheSavedLessonByItsIDOrElseTheFirstTab()
+        {
+            TestDatabase.AddProfile(1, 0, 10, true);
+            TestDatabase.AddLesson(2, 1, 0, 1, 10);
+            TestDatabase.AddLesson(3, 1, 1, 2, 10);
+            TestDatabase.AddLesson(1, 1, 2, 3, 10);
+            foreach (int lessonID in new[] { 3, 9 })
+            {
+                Settings.LastTabLessonID = lessonID;
+                int selected = -1;
+                Assert.Empty(Answering(null, () => { using (frmMain frm = Start()) selected = Field<TabControl>(frm, "tcrlLessons").SelectedIndex; }));
+                Assert.Equal(lessonID == 3 ? 1 : 0, selected);
+            }
         }
 
         [Fact]
@@ -191,12 +208,24 @@ namespace KnowWords.Tests
         {
             MethodInfo executeScript = typeof(UpgradeDB).GetMethod("ExecuteScript", BindingFlags.Static | BindingFlags.NonPublic);
             TestDatabase.Exec("UPDATE tblSettings SET Value0 = '0.1'");
-            Assert.True((bool)executeScript.Invoke(null, new object[] { "UpgradeV01ToV02_20081004.sqlce" }));
+            Assert.Empty(Answering(null, () => Assert.True((bool)executeScript.Invoke(null, new object[] { "UpgradeV01ToV02_20081004.sqlce" }))));
             Assert.Equal("0.2", TestDatabase.Scalar("SELECT Value0 FROM tblSettings WHERE Identifier = 0"));
 
             TestDatabase.Exec("UPDATE tblSettings SET Value0 = '0.3'");
             Assert.True((bool)executeScript.Invoke(null, new object[] { "UpgradeV03ToV04_20101223.sqlce" }));
             Assert.True(UpgradeDB.CheckDBVersion());
+
+            DialogResult answer = DialogResult.None;
+            List<string> prompt = Answering(null, () => answer = Message.MessageShow(Message.MessageType.msgNeedChangeDBToNewVersion, "0.3"));
+            Assert.Equal(DialogResult.Yes, answer);
+            Assert.StartsWith("Обнаружена база данных предыдущей 0.3 версии.", prompt.Single());
+
+            TestDatabase.Exec("UPDATE tblSettings SET Value0 = '0.1'");
+            bool upgraded = true;
+            List<string> messages = Answering(null, () => upgraded = UpgradeDB.CheckDBVersion());
+            Assert.False(upgraded);
+            Assert.Equal(2, messages.Count);
+            Assert.Contains("(v0.2)", messages[1]);
         }
         [Fact]
         public void TheWordsSoundIsLoadedFromTheProfilesFolderBesideTheProgram()
