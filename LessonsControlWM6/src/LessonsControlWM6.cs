@@ -649,9 +649,7 @@ namespace LessonsControlWM6
                         {
                             // Tag starts as the string "False" from the designer and holds a bool
                             // once SetPauseButton has run. Convert.ToBoolean reads both forms.
-                            Boolean tmpBool = Convert.ToBoolean(this.btnStartPause.Tag);
-
-                            if(this.SetPauseButton(!tmpBool)) this.Play(enmPlayTypes.Word);
+                            if(this.SetPauseButton(!Convert.ToBoolean(this.btnStartPause.Tag))) this.Play(enmPlayTypes.Word);
                         }
                         else
                         {
@@ -839,25 +837,25 @@ namespace LessonsControlWM6
             // Only a prefix match fills the bar, so Length never exceeds the target's length,
             // which is the bar's Maximum. Any typo empties it.
             int Length = 0;
-            TextBox Square = (TextBox)sender;
+            TextBox txtInput = (TextBox)sender;
 
             //Если строка не пустая только ...
-            if (Square.Text != "")
+            if (txtInput.Text != "")
             {
                 //... делаем ProgressBar заполненным на буквы уже набранные ...
                 //Если идет проверка по Английски - проверяем только до длинны вводимого слова по Английски
                 if (this._curShowAnswer & !this._Data.TurnOver)
                 {
                     //... введемая пользователем контрольная (пока не сранение с проверяемым) строка набрана правильно ...
-                    if (this._Data.GetWordTurned.ToUpper().IndexOf(Square.Text.ToUpper()) == 0)
-                        Length = Square.Text.Length;                    
+                    if (this._Data.GetWordTurned.ToUpper().IndexOf(txtInput.Text.ToUpper()) == 0)
+                        Length = txtInput.Text.Length;                    
                 }
                     //Если идет проверка по Русски - проверяем только до длинны вводимого слова по Русски
                 else
                 {
                     //... введемая пользователем контрольная (пока не сранение с проверяемым) строка набрана правильно ...
-                    if (this._Data.GetTranslationTurned.ToUpper().IndexOf(Square.Text.ToUpper()) == 0)
-                        Length = Square.Text.Length;                    
+                    if (this._Data.GetTranslationTurned.ToUpper().IndexOf(txtInput.Text.ToUpper()) == 0)
+                        Length = txtInput.Text.Length;                    
                 }
             }
             //... если пустая - пусто, при любых ошибках - пусто

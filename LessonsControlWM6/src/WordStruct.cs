@@ -16,9 +16,8 @@ namespace LessonsControlWM6
 			_Transcription = GetWithBrackets(Transcription);
 			_Translation = Translation;
 			_TurnOver = false;
-			// _IsNull is stored inverted: true here makes the IsNull property return false, so a
-			// constructed card reports as not null.
-			_IsNull = true;
+			// A constructed card reports as not null.
+			_IsNotNull = true;
 			_FullPathWordSound = FullPathWordSound;
 			_FullPathTranslateSound = FullPathTranslateSound;
 			_Score = Score;
@@ -30,11 +29,8 @@ namespace LessonsControlWM6
 			_SentenceTranslation = SentenceTranslation;
 		}
 
-		/// <summary>
-		/// The names are crossed: _suffix holds the opening bracket and _prefix the closing one.
-		/// </summary>
-		private const string _suffix = "[";
-		private const string _prefix = "]";
+		private const string _prefix = "[";
+		private const string _suffix = "]";
 		private const string _symbol = "{0}";
 
 		private long _WordID;
@@ -231,14 +227,14 @@ namespace LessonsControlWM6
 			set { _TurnOver = value; }
 		}
 
-		private bool _IsNull;
+		private bool _IsNotNull;
 		/// <summary>
 		/// Если нет слова NULL. Сработают проверки - возвращать ли пустые поля
 		/// </summary>
 		public bool IsNull
 		{
-			get { return !_IsNull; }
-			set { _IsNull = !value; }
+			get { return !_IsNotNull; }
+			set { _IsNotNull = !value; }
 		}
 
 		private string _FullPathWordSound;
@@ -269,13 +265,13 @@ namespace LessonsControlWM6
 			{
 				// Wrapping an already bracketed value doubles the brackets, and the two Replace
 				// calls collapse them, so "[ai]" and "ai" both give "[ai]".
-				returnValue = _suffix + Value + _prefix;
+				returnValue = _prefix + Value + _suffix;
 				//Исключаем []
-				returnValue = returnValue.Replace("[" + _suffix, _suffix);
 				returnValue = returnValue.Replace(_prefix + _prefix, _prefix);
+				returnValue = returnValue.Replace(_suffix + _suffix, _suffix);
 				// Only bracket characters were given, for example "[]", so nothing is left to
 				// show.
-				if (returnValue == _suffix + _prefix)
+				if (returnValue == _prefix + _suffix)
 				{
 					returnValue = "";
 				}
@@ -304,8 +300,7 @@ namespace LessonsControlWM6
 		public string ScoreString()
 		{
 			// Example: Score 3 and LevelPoint 10 give "Очки: 3/10".
-			string ScoreString = "Очки: " + _Score + "/" + _LevelPoint;
-			return ScoreString;
+			return "Очки: " + _Score + "/" + _LevelPoint;
 		}
 
 		private int _CorrectAnswer;
