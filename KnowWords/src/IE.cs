@@ -290,7 +290,7 @@ namespace KnowWords
             int groupID = -1;
             int groupName = -1;
 
-            int groupsID = -1;
+            int wordID = -1;
 
             string groupsValue_ID = "";
             string groupsValue_Name = "";
@@ -322,7 +322,7 @@ namespace KnowWords
                 {
                     // The line template is built only from the first row of each word; later rows
                     // only add group values.
-                    if (groupsID != (int)_dr["Primary.Word_ID"])
+                    if (wordID != (int)_dr["Primary.Word_ID"])
                     {
                         WritingRow = "";
                         groupsValue_ID = "";
@@ -344,7 +344,7 @@ namespace KnowWords
                         WritingRow = Utils.RemoveOneLastDelimiter(WritingRow, DelimiterFile);
                     }
 
-                    groupsID = (int)_dr["Primary.Word_ID"];
+                    wordID = (int)_dr["Primary.Word_ID"];
                     if (groupID != -1 && !_dr.IsDBNull(groupID))
                     {
                         groupsValue_ID += _dr[groupID].ToString() + DelimiterGroup;
@@ -359,7 +359,7 @@ namespace KnowWords
 
                     // The finished line is written once the next row belongs to another word; the
                     // last word is written after the loop.
-                    if (groupsID != (int)_dr["Primary.Word_ID"] && WritingRow != "")
+                    if (wordID != (int)_dr["Primary.Word_ID"] && WritingRow != "")
                     {
                         WritingRow = WriteRowToFile(_sW, WritingRow, groupsValue_ID, groupsValue_Name, DelimiterGroup, ref RowCount);
                     }

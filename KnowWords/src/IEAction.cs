@@ -8,25 +8,21 @@ namespace KnowWords
     public struct IEAction
     {
         private Int32 index;
-        private String сaption;
+        private String caption;
         private EnmActionType actionType;
 
 
-        /// <summary>
-        /// The caption field's name starts with a non-Latin letter, so it must be typed exactly as
-        /// it is declared.
-        /// </summary>
         public IEAction(Int32 index, String caption, EnmActionType actionType)
         {
             this.index = index;
-            this.сaption = caption;
+            this.caption = caption;
             this.actionType = actionType;
 
         }
 
 
         public Int32 Index { get { return index; } set { index = value; } }
-        public String Сaption { get { return сaption; } set { сaption = value; } }
+        public String Caption { get { return caption; } set { caption = value; } }
         public EnmActionType ActionType { get { return actionType; } set { actionType = value; } }
 
 
@@ -37,7 +33,7 @@ namespace KnowWords
         /// </summary>
         public override string ToString()
         {
-            try { return сaption; }
+            try { return caption; }
             catch (Exception) { throw; }
         }
 

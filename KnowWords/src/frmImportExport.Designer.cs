@@ -37,8 +37,8 @@ namespace KnowWords
         private System.Windows.Forms.Label lblGroupAction;
         private System.Windows.Forms.Label lblJoinWordGroup;
         private System.Windows.Forms.ComboBox cmbJoinWordGroup;
-        private System.Windows.Forms.Label lblEncryption;
-        private System.Windows.Forms.ComboBox cmbEncryption;
+        private System.Windows.Forms.Label lblEncoding;
+        private System.Windows.Forms.ComboBox cmbEncoding;
         private KnowWords.DSApp1TableAdapters.tblWordsTableAdapter tblWordsTableAdapter;
         private System.Windows.Forms.Panel pnlImport;
         private System.Windows.Forms.Panel pnlStructure;
@@ -68,8 +68,8 @@ namespace KnowWords
             this.btnAddField = new System.Windows.Forms.Button();
             this.lstFields = new System.Windows.Forms.ListBox();
             this.tpgSettings = new System.Windows.Forms.TabPage();
-            this.lblEncryption = new System.Windows.Forms.Label();
-            this.cmbEncryption = new System.Windows.Forms.ComboBox();
+            this.lblEncoding = new System.Windows.Forms.Label();
+            this.cmbEncoding = new System.Windows.Forms.ComboBox();
             this.lblGroupDelimiter = new System.Windows.Forms.Label();
             this.cmbGroupDelimiter = new System.Windows.Forms.ComboBox();
             this.lblFileDelimiter = new System.Windows.Forms.Label();
@@ -207,25 +207,25 @@ namespace KnowWords
             this.tpgSettings.Size = new System.Drawing.Size(240, 245);
             this.tpgSettings.Text = "Настройки=>";
             // 
-            // lblEncryption
+            // lblEncoding
             // 
-            this.lblEncryption.Enabled = false;
-            this.lblEncryption.Location = new System.Drawing.Point(3, 31);
-            this.lblEncryption.Name = "lblEncryption";
-            this.lblEncryption.Size = new System.Drawing.Size(146, 22);
-            this.lblEncryption.Text = "Кодировка файла:";
+            this.lblEncoding.Enabled = false;
+            this.lblEncoding.Location = new System.Drawing.Point(3, 31);
+            this.lblEncoding.Name = "lblEncoding";
+            this.lblEncoding.Size = new System.Drawing.Size(146, 22);
+            this.lblEncoding.Text = "Кодировка файла:";
             // 
-            // cmbEncryption
+            // cmbEncoding
             // 
-            this.cmbEncryption.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            this.cmbEncoding.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmbEncryption.DisplayMember = "0";
-            this.cmbEncryption.Enabled = false;
-            this.cmbEncryption.Items.Add("UTF-8");
-            this.cmbEncryption.Location = new System.Drawing.Point(155, 31);
-            this.cmbEncryption.Name = "cmbEncryption";
-            this.cmbEncryption.Size = new System.Drawing.Size(82, 22);
-            this.cmbEncryption.TabIndex = 9;
+            this.cmbEncoding.DisplayMember = "0";
+            this.cmbEncoding.Enabled = false;
+            this.cmbEncoding.Items.Add("UTF-8");
+            this.cmbEncoding.Location = new System.Drawing.Point(155, 31);
+            this.cmbEncoding.Name = "cmbEncoding";
+            this.cmbEncoding.Size = new System.Drawing.Size(82, 22);
+            this.cmbEncoding.TabIndex = 9;
             // 
             // lblGroupDelimiter
             // 
@@ -350,8 +350,8 @@ namespace KnowWords
             this.pnlImport.Controls.Add(this.pnlSubImport);
             this.pnlImport.Controls.Add(this.cmbGroupDelimiter);
             this.pnlImport.Controls.Add(this.lblGroupDelimiter);
-            this.pnlImport.Controls.Add(this.cmbEncryption);
-            this.pnlImport.Controls.Add(this.lblEncryption);
+            this.pnlImport.Controls.Add(this.cmbEncoding);
+            this.pnlImport.Controls.Add(this.lblEncoding);
             this.pnlImport.Controls.Add(this.cmbFileDelimiter);
             this.pnlImport.Controls.Add(this.lblFileDelimiter);
             this.pnlImport.Controls.Add(this.cmbImportExportType);

@@ -192,7 +192,7 @@ namespace KnowWords
                 cmbFileDelimiter.SelectedIndex = 0;
                 cmbGroupDelimiter.SelectedIndex = 0;
 
-                cmbEncryption.SelectedIndex = 0;                
+                cmbEncoding.SelectedIndex = 0;                
 
                 FillFieldList();                
 
@@ -782,7 +782,7 @@ namespace KnowWords
         {
             ComboBox comboBox = (ComboBox)sender;
             
-            char enmDelimiter = Settings.DefaultDelimiterFile;
+            char delimiter = Settings.DefaultDelimiterFile;
             string strTab = "Tab";
 
             try
@@ -793,7 +793,7 @@ namespace KnowWords
                 {
                     if (comboBox == cmbGroupDelimiter)
                     {
-                        enmDelimiter = Settings.DefaultDelimiterGroup;
+                        delimiter = Settings.DefaultDelimiterGroup;
                     }
                 }
                 else
@@ -802,32 +802,32 @@ namespace KnowWords
                     // so typing "ab" gives 'a' and the box then shows "a".
                     if (comboBox.Text.ToUpper() == strTab.ToUpper())
                     {
-                        enmDelimiter = '\u0009';
+                        delimiter = '\u0009';
                     }
-                    else { enmDelimiter = comboBox.Text.ToCharArray()[0]; }
+                    else { delimiter = comboBox.Text.ToCharArray()[0]; }
                 }
 
                 if (comboBox == cmbFileDelimiter)
                 {
-                    Settings.DelimiterFile = enmDelimiter;
+                    Settings.DelimiterFile = delimiter;
                 }
 
                 if (comboBox == cmbGroupDelimiter)
                 {
-                    Settings.DelimiterGroup = enmDelimiter;
+                    Settings.DelimiterGroup = delimiter;
                 }
 
                 comboBox.SuspendLayout();
 
                 // A tab character is shown as "Tab", because the character itself cannot be seen
                 // in the box.
-                if (enmDelimiter.Equals('\u0009'))
+                if (delimiter.Equals('\u0009'))
                 {
                     comboBox.Text = strTab;
                 }
                 else
                 {
-                    comboBox.Text = enmDelimiter.ToString();
+                    comboBox.Text = delimiter.ToString();
                 }
 
                 comboBox.ResumeLayout();
@@ -846,7 +846,7 @@ namespace KnowWords
         {
             try
             {                
-                string currentDirectory = String.Empty;                
+                string fileName = String.Empty;                
 
                 OpenFileDialog openFileDialog = new OpenFileDialog();
                 openFileDialog.InitialDirectory = "c:\\";
@@ -856,12 +856,12 @@ namespace KnowWords
 
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    currentDirectory = openFileDialog.FileName;
+                    fileName = openFileDialog.FileName;
                 }
                 else { return; }
 
                 // The columns come from the selected fields in order, split by the file delimiter.
-                _IETable = IE.ReadFile("ImportExportTable", _IEFCollectionSelected, currentDirectory, Settings.DelimiterFile);
+                _IETable = IE.ReadFile("ImportExportTable", _IEFCollectionSelected, fileName, Settings.DelimiterFile);
 
                 SetDataSourceDataGrid();
                 // The grid gets a column style for each table column, so that each header shows
@@ -920,11 +920,11 @@ namespace KnowWords
 
                 if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    string currentDirectory = saveFileDialog.FileName;
+                    string fileName = saveFileDialog.FileName;
 
                     // Export writes the selected fields with the current file and group
                     // delimiters.
-                    IE.WriteFile(_IEFCollectionSelected, currentDirectory, Settings.DelimiterFile, Settings.DelimiterGroup);
+                    IE.WriteFile(_IEFCollectionSelected, fileName, Settings.DelimiterFile, Settings.DelimiterGroup);
                 }
             }
             catch (Exception ex)
@@ -1223,7 +1223,7 @@ namespace KnowWords
 
                 foreach (DSApp1.tblGroupsRow _tblGroupsRowItem in tblGroupsDataTable)
                 {
-                    DSApp1.tblImportGroupsRow[] drIG = tblImportGroupsDataTable.Where(iw => iw.ExistingGroup_ID == _tblGroupsRowItem.Group_ID).ToArray();
+                    DSApp1.tblImportGroupsRow[] drIG = tblImportGroupsDataTable.Where(ig => ig.ExistingGroup_ID == _tblGroupsRowItem.Group_ID).ToArray();
 
                     foreach (DSApp1.tblImportGroupsRow _tblImportGroupsRowItem in drIG)
                     {
@@ -1393,8 +1393,7 @@ namespace KnowWords
 
                         if (IGGroup_ID)
                         {
-                            IEGroupStruct _IEGroupStruct = _IEGroupStructItem;
-                            groupID = _IEGroupStruct.ID;
+                            groupID = _IEGroupStructItem.ID;
 
                             // Same mapping as for words: the group ID in the file is compared with
                             // ExistingGroup_ID, and on success it is replaced by the import
@@ -1732,18 +1731,18 @@ namespace KnowWords
 
                     if (idColumnExist)
                     {
-                        int strWordID = -1;                        
+                        int wordID = -1;                        
 
                         try
                         {
-                            strWordID = Convert.ToInt32(dataRowItem[wordIdColumn]);
+                            wordID = Convert.ToInt32(dataRowItem[wordIdColumn]);
 
                             // A negative ID is made positive, as in the link builder, so that both
                             // places resolve the same word. An ID that cannot be parsed stays -1
                             // and the word is matched by its text.
-                            if (Math.Sign(strWordID) == -1) { strWordID = strWordID * -1; }
+                            if (Math.Sign(wordID) == -1) { wordID = wordID * -1; }
                             
-                            _structWord.WordId = strWordID;
+                            _structWord.WordId = wordID;
                         }
                         catch (FormatException) { }
                         catch (OverflowException) { }                        
