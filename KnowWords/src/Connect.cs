@@ -190,7 +190,7 @@ namespace KnowWords
                             break;
                     }
                     // Cases without {0} pass through Format unchanged.
-                    StrTemp = String.Format(StrTemp, Group_ID); ;
+                    StrTemp = String.Format(StrTemp, Group_ID);
                 }
                 else
                 {

@@ -139,7 +139,7 @@ namespace KnowWords
                 // GroupID is an int, so formatting it into the SQL yields only digits.
                 fmtSQLReason = String.Format(sbSQLReason.ToString(),  GroupID, FindTypeWord, FindTypeWordReason);
 
-                dr = Connect.ExecSQL(fmtSQLReason.ToString());
+                dr = Connect.ExecSQL(fmtSQLReason);
                 if (dr.Read())
                 {
                     WordID = (int)dr["Word_ID"];
@@ -246,7 +246,7 @@ namespace KnowWords
 
                 fmtQ = String.Format(sbQ.ToString(), GroupID);
 
-                CountW = Connect.ExecSQLCount(fmtQ.ToString());
+                CountW = Connect.ExecSQLCount(fmtQ);
             }
             catch (Exception E)
             {

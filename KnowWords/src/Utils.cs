@@ -112,20 +112,20 @@ namespace KnowWords
             // The inverse of AssociateLessonsFromDB for the three lessons: lsnCard is written as
             // 0, lsnWriting as 1 and lsnAvtoCard as 2. lsnText falls to the default and is written
             // as 1.
-            enmLessonsTypes res = enmLessonsTypes.lsnCard;
+            int res = 1;
             switch (LessonType)
             {
                 case enmLessonsTypes.lsnCard:
-                    res = enmLessonsTypes.lsnText;
+                    res = 0;
                     break;
                 case enmLessonsTypes.lsnWriting:
-                    res = enmLessonsTypes.lsnCard;
+                    res = 1;
                     break;
                 case enmLessonsTypes.lsnAvtoCard:
-                    res = enmLessonsTypes.lsnAvtoCard;
+                    res = 2;
                     break;                
             }
-            return (int)res;
+            return res;
         }
 
         #endregion
@@ -159,7 +159,7 @@ namespace KnowWords
             try
             {
                 int LengthExpression = Expression.Length;
-                int LengthDelimiter = Delimiter.ToString().Length;
+                int LengthDelimiter = Delimiter.Length;
                 // Removes at most one trailing copy of the delimiter, e.g. "a,," with "," gives
                 // "a,". An empty delimiter leaves the string unchanged.
                 if ((Expression.EndsWith(Delimiter)) && (LengthExpression >= LengthDelimiter))

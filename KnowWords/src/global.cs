@@ -534,13 +534,11 @@ namespace KnowWords
         /// </summary>
         public static DSApp1.tblSettingsRow S_tblSettingsRow(int Identifier)
         {
-            DSApp1.tblSettingsRow RetRow; 
             foreach (DSApp1.tblSettingsRow Row in _tblSettingsDataTable)
             {
                 if (Row.Identifier == Identifier)
                 {
-                    RetRow = Row;
-                    return RetRow;
+                    return Row;
                 }
             }
             return null;
@@ -552,13 +550,11 @@ namespace KnowWords
         /// </summary>
         public static DSApp1.tblLessonsRow L_tblLessonsRow(int Lesson_ID)
         {
-            DSApp1.tblLessonsRow RetRow;            
             foreach (DSApp1.tblLessonsRow Row in _tblLessonsRows)
             {
                 if (Row.Lesson_ID == Lesson_ID)
                 {
-                    RetRow = Row;
-                    return RetRow;
+                    return Row;
                 }
             }           
             return null;
