@@ -210,8 +210,8 @@ namespace KnowWords
         /// </summary>
         private void btnDoNotDonate_GotFocus(object sender, EventArgs e)
         {
-            int y = this.btnDoNotDonate.Location.X,
-               x = this.btnDoNotDonate.Location.Y,
+            int x = this.btnDoNotDonate.Location.X,
+               y = this.btnDoNotDonate.Location.Y,
                h = this.btnDoNotDonate.Size.Height,
                w = this.btnDoNotDonate.Size.Width;
 

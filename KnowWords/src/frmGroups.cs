@@ -105,16 +105,16 @@ namespace KnowWords {
                             // ToArray takes a snapshot first; deleting while walking the live Rows
                             // collection could change it mid-loop, since an added row that was
                             // never saved is removed outright rather than marked deleted.
-                            foreach (var groups in this.dSApp.tblGroups.Rows.OfType<DSApp1.tblGroupsRow>().ToArray())
+                            foreach (var groupRow in this.dSApp.tblGroups.Rows.OfType<DSApp1.tblGroupsRow>().ToArray())
                             {
-                                groups.Delete();
+                                groupRow.Delete();
                             }
                         }
                     }
                 }
             }
             catch (Exception ex) {
-                Message.MessageShow(Message.MessageType.msgError, ex.Message.ToString());
+                Message.MessageShow(Message.MessageType.msgError, ex.Message);
             }
         }
         // Сохранение
@@ -139,7 +139,7 @@ namespace KnowWords {
                 Utils.ShowRowErrors(this.dSApp);
             }
             catch (Exception ex) {
-                Message.MessageShow(Message.MessageType.msgError, ex.Message.ToString());
+                Message.MessageShow(Message.MessageType.msgError, ex.Message);
             }
         }
         // Закрытие формы
@@ -148,7 +148,7 @@ namespace KnowWords {
                 this.DialogResult = DialogResult.Cancel;
             }
             catch (Exception ex) {
-                Message.MessageShow(Message.MessageType.msgError, ex.Message.ToString());
+                Message.MessageShow(Message.MessageType.msgError, ex.Message);
             }
         }
         // Поиск по условию
@@ -164,7 +164,7 @@ namespace KnowWords {
                 this.tblGroupsBindingSource.Filter = Filter;
             }
             catch (Exception ex) {
-                Message.MessageShow(Message.MessageType.msgError, ex.Message.ToString());
+                Message.MessageShow(Message.MessageType.msgError, ex.Message);
             }
         }
         // Переключение режима поиска
@@ -176,7 +176,7 @@ namespace KnowWords {
                 this.mnuFindByGroup.Checked = !this.mnuFindByComments.Checked;
             }
             catch (Exception ex) {
-                Message.MessageShow(Message.MessageType.msgError, ex.Message.ToString());
+                Message.MessageShow(Message.MessageType.msgError, ex.Message);
             }
         }
         private void inputPanel1_EnabledChanged(object sender, EventArgs e) {

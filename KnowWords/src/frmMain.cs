@@ -249,8 +249,7 @@ namespace KnowWords
                     if (UserAnswer.MarkLearned)
                         LearningWord.MarkLerned((int)UserAnswer.WordID);
 
-                    var NextWord = LearningWord.Next(tag);
-                    lsnCtrl.Data = NextWord;
+                    lsnCtrl.Data = LearningWord.Next(tag);
                     // если урок не по времени, то обновим доступность кнопки "Отметить изученным"..
                     if (Lesson != LessonsControlWM6.enmLessonsTypes.lsnAvtoCard)
                         HideMarkLernedButton(lsnCtrl.Data.IsNull);

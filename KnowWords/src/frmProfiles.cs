@@ -305,7 +305,7 @@ namespace KnowWords
 			}
 			catch (Exception except)
 			{
-				Message.MessageShow(Message.MessageType.msgError, except.Message.ToString());
+				Message.MessageShow(Message.MessageType.msgError, except.Message);
 			}
 
 		}
@@ -528,8 +528,8 @@ namespace KnowWords
 				{
 					// The timing panel is enabled only for lessons whose type maps to lsnAvtoCard, the timed card.
 					// For every other type its values stay bound but cannot be edited.
-					DSApp1.tblLessonsRow drNewRow = (DSApp1.tblLessonsRow)(((DataRowView)FK_tblProfiles_tblLessonsBindingSource.Current).Row);
-					if (Utils.AssociateLessonsFromDB(drNewRow.LessonsTypes_ID) == LessonsControlWM6.enmLessonsTypes.lsnAvtoCard)
+					DSApp1.tblLessonsRow drLessonRow = (DSApp1.tblLessonsRow)(((DataRowView)FK_tblProfiles_tblLessonsBindingSource.Current).Row);
+					if (Utils.AssociateLessonsFromDB(drLessonRow.LessonsTypes_ID) == LessonsControlWM6.enmLessonsTypes.lsnAvtoCard)
 					{
 						pnlAvtoCard.Enabled = true  ;
 					}

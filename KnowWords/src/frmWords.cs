@@ -83,8 +83,8 @@ namespace KnowWords
         {
             try
             {
-                ((System.Windows.Forms.ScrollableControl)this.tpgWord).AutoScroll = true;
-                ((System.Windows.Forms.ScrollableControl)this.tpgGroups).AutoScroll = true;
+                this.tpgWord.AutoScroll = true;
+                this.tpgGroups.AutoScroll = true;
 
                 if (_EditOneWord)
                 {
@@ -113,8 +113,8 @@ namespace KnowWords
                 txtWordID.WordWrap = false;
                 //Сортировка
                 this.TblGroupsBindingSource.Sort = "RowNum";
-                Font txtTranscipt = new Font("Lucida Sans Unicode", 09, FontStyle.Regular);
-                txtTranscription.Font = txtTranscipt;
+                Font fntTranscription = new Font("Lucida Sans Unicode", 09, FontStyle.Regular);
+                txtTranscription.Font = fntTranscription;
                 if (_EditOneWord)
                 {
                     TabPage Page = tpgWord;
@@ -131,7 +131,7 @@ namespace KnowWords
                 {
                     //Шрифт
                     mnuFindByWord3_1.Checked = true;
-                    dgWords.Font = txtTranscipt;
+                    dgWords.Font = fntTranscription;
                     this.dgWords.DataSource = TblWordsBindingSource;
 
                     //стиль таблицы
@@ -140,13 +140,13 @@ namespace KnowWords
                     // bound list (the table's name, "DataRowView" under Mono). Columns not added here
                     // are hidden in the grid.
                     TableStyleWord.MappingName = TblWordsBindingSource.GetListName(null);
-                    TableStyleWord.GridColumnStyles.Add(Utils.GetDataGridTextBoxColumn(DT.Word_IDColumn.Caption, (string)Message.ConstValue(Message.ConstValueType.msgCaptionID)));
-                    TableStyleWord.GridColumnStyles.Add(Utils.GetDataGridTextBoxColumn(DT.WordColumn.Caption, (string)Message.ConstValue(Message.ConstValueType.msgCaptionWordName)));
-                    TableStyleWord.GridColumnStyles.Add(Utils.GetDataGridTextBoxColumn(DT.TranscriptionColumn.Caption, (string)Message.ConstValue(Message.ConstValueType.msgCaptionTranscription)));
-                    TableStyleWord.GridColumnStyles.Add(Utils.GetDataGridTextBoxColumn(DT.TranslationColumn.Caption, (string)Message.ConstValue(Message.ConstValueType.msgCaptionTranslation)));
-                    TableStyleWord.GridColumnStyles.Add(Utils.GetDataGridTextBoxColumn(DT.LastStudyColumn.Caption, (string)Message.ConstValue(Message.ConstValueType.msgCaptionLastStudy)));
-                    TableStyleWord.GridColumnStyles.Add(Utils.GetDataGridTextBoxColumn(DT.ScoreColumn.Caption, (string)Message.ConstValue(Message.ConstValueType.msgCaptionScore)));
-                    TableStyleWord.GridColumnStyles.Add(Utils.GetDataGridTextBoxColumn(DT.StatusWord_IDColumn.Caption, (string)Message.ConstValue(Message.ConstValueType.msgCaptionStatusWord_ID)));
+                    TableStyleWord.GridColumnStyles.Add(Utils.GetDataGridTextBoxColumn(DT.Word_IDColumn.Caption, Message.ConstValue(Message.ConstValueType.msgCaptionID)));
+                    TableStyleWord.GridColumnStyles.Add(Utils.GetDataGridTextBoxColumn(DT.WordColumn.Caption, Message.ConstValue(Message.ConstValueType.msgCaptionWordName)));
+                    TableStyleWord.GridColumnStyles.Add(Utils.GetDataGridTextBoxColumn(DT.TranscriptionColumn.Caption, Message.ConstValue(Message.ConstValueType.msgCaptionTranscription)));
+                    TableStyleWord.GridColumnStyles.Add(Utils.GetDataGridTextBoxColumn(DT.TranslationColumn.Caption, Message.ConstValue(Message.ConstValueType.msgCaptionTranslation)));
+                    TableStyleWord.GridColumnStyles.Add(Utils.GetDataGridTextBoxColumn(DT.LastStudyColumn.Caption, Message.ConstValue(Message.ConstValueType.msgCaptionLastStudy)));
+                    TableStyleWord.GridColumnStyles.Add(Utils.GetDataGridTextBoxColumn(DT.ScoreColumn.Caption, Message.ConstValue(Message.ConstValueType.msgCaptionScore)));
+                    TableStyleWord.GridColumnStyles.Add(Utils.GetDataGridTextBoxColumn(DT.StatusWord_IDColumn.Caption, Message.ConstValue(Message.ConstValueType.msgCaptionStatusWord_ID)));
 
                     dgWords.TableStyles.Add(TableStyleWord);
                 } 
@@ -243,7 +243,7 @@ namespace KnowWords
             }
             catch (Exception ex)
             {
-                Message.MessageShow(Message.MessageType.msgError, ex.Message.ToString());
+                Message.MessageShow(Message.MessageType.msgError, ex.Message);
             }
         }
 
@@ -296,7 +296,7 @@ namespace KnowWords
             }
             catch (Exception ex)
             {
-                Message.MessageShow(Message.MessageType.msgError, ex.Message.ToString());
+                Message.MessageShow(Message.MessageType.msgError, ex.Message);
             }
         }
 
@@ -342,7 +342,7 @@ namespace KnowWords
             }
             catch (Exception ex)
             {
-                Message.MessageShow(Message.MessageType.msgError, ex.Message.ToString());
+                Message.MessageShow(Message.MessageType.msgError, ex.Message);
             }
         }
 
@@ -354,7 +354,7 @@ namespace KnowWords
             }
             catch (Exception ex)
             {
-                Message.MessageShow(Message.MessageType.msgError, ex.Message.ToString());
+                Message.MessageShow(Message.MessageType.msgError, ex.Message);
             }
         }
 
@@ -382,7 +382,7 @@ namespace KnowWords
             }
             catch (Exception ex)
             {
-                Message.MessageShow(Message.MessageType.msgError, ex.Message.ToString());
+                Message.MessageShow(Message.MessageType.msgError, ex.Message);
             }
         }
 
@@ -397,7 +397,7 @@ namespace KnowWords
             }
             catch (Exception ex)
             {
-                Message.MessageShow(Message.MessageType.msgError, ex.Message.ToString());
+                Message.MessageShow(Message.MessageType.msgError, ex.Message);
             }
         }
 
@@ -594,8 +594,7 @@ namespace KnowWords
             string Result = Sentence;
             try
             {
-                string Symbol = Settings.Symbol;
-                Result = Sentence.Replace(Word, Symbol);
+                Result = Sentence.Replace(Word, Settings.Symbol);
             }
             catch (Exception ex)
             {
