@@ -148,8 +148,8 @@ namespace KnowWords
             MessageBoxIcon icon = MessageBoxIcon.None;
             string message = string.Empty;
 
-            // Types with a {0} placeholder (10, 13, 15, 16) are handed to the params overload,
-            // which fills it with the added text.
+            // The types whose texts the params overload holds (10, 13, 15, 16) are handed to it;
+            // it fills a {0} placeholder with the added text.
             if (Type == MessageType.msgUpdateNValues || Type == MessageType.msgNeedChangeDBToNewVersion ||
                 Type == MessageType.msgDBIncorrectVersion || Type == MessageType.msgFileAccessDenied)
                 return MessageShow(Type, new string[] { CrLfAddMessage });
