@@ -40,14 +40,23 @@ namespace KnowWords
 
         /// <summary>
         /// Shows the errors that an Update with ContinueUpdateOnError left on the rows, one a line;
-        /// those rows were not saved. Nothing is shown when no row has an error.
+        /// those rows were not saved. Nothing is shown when no row has an error. A row deleted with
+        /// its parent is not shown: the database removed it with the parent, so its own delete found
+        /// nothing.
         /// </summary>
         internal static void ShowRowErrors(DataSet DS)
         {
             string errors = string.Empty;
             foreach (DataTable Table in DS.Tables)
                 foreach (DataRow Row in Table.GetErrors())
-                    errors += "\r\n" + Row.RowError;
+                {
+                    bool removedWithParent = false;
+                    foreach (DataRelation Relation in Table.ParentRelations)
+                        removedWithParent |= Row.RowState == DataRowState.Deleted && Relation.ChildKeyConstraint != null
+                            && Relation.ChildKeyConstraint.DeleteRule == Rule.Cascade && Row.GetParentRow(Relation, DataRowVersion.Original) == null;
+                    if (!removedWithParent)
+                        errors += "\r\n" + Row.RowError;
+                }
             if (errors != string.Empty)
                 Message.MessageShow(Message.MessageType.msgError, errors.Substring(2));
         }

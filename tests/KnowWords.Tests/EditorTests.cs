@@ -189,6 +189,33 @@ namespace KnowWords.Tests
             SaveRowGoneFromTheDatabase(new frmGroups(), frm => { Field<TabControl>(frm, "tcrlGroups").SelectedIndex = 1; Field<TextBox>(frm, "txtName").Text = "Animals"; }, "tblGroups WHERE Group_ID = 2");
         }
 
+        [Fact]
+        public void ASavedProfileOrWordDeletedWithItsChildRowsIsSavedWithNoMessage()
+        {
+            TestDatabase.AddProfile(1, 0, 10, true);
+            TestDatabase.AddProfile(2, 0, 10, false);
+            TestDatabase.AddLesson(1, 2, 0, 1, 10);
+            TestDatabase.AddGroup(2, false);
+            TestDatabase.AddWord(1, "one", 0, 0, 2);
+            using (var frm = new frmProfiles())
+            {
+                frm.Show();
+                frm.TblProfilesBindingSource.Position = 1;
+                Answering(null, () => Call(frm, "mnuAddChangeDeleteProfile1_Click", frm.mnuDeleteProfile2, EventArgs.Empty));
+                Assert.Empty(Answering(null, () => frm.Close()));
+            }
+            using (var frm = new frmWords())
+            {
+                frm.Show();
+                Answering(null, () => Call(frm, "mnuAddDeleteRecord2_Click", frm.mnuDeleteRecord, EventArgs.Empty));
+                Assert.Empty(Answering(null, () => frm.Close()));
+            }
+            Assert.Equal(1, Value("SELECT COUNT(*) FROM tblProfiles"));
+            Assert.Equal(0, Value("SELECT COUNT(*) FROM tblLessons"));
+            Assert.Equal(0, Value("SELECT COUNT(*) FROM tblWords"));
+            Assert.Equal(0, Value("SELECT COUNT(*) FROM tblJoinWordsGroups"));
+        }
+
         private static void SaveRowGoneFromTheDatabase(Form frm, Action<Form> edit, string rows)
         {
             using (frm)
